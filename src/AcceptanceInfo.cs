@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DRAWTEST;
 using NorviZo.MyFile;
 
 namespace NorviZo
