@@ -13,16 +13,16 @@ namespace NorviZo.Tests
     /// The device stand-in (DeviceSim.exe, copied next to the tests) run as a process: on a free
     /// UDP port, and on a socat pty pair when serial is asked for. Its log lines are kept.
     /// </summary>
-    sealed class Device : IDisposable
+    sealed class DeviceProcess : IDisposable
     {
         public int UdpPort;
         public string PcPty;
         public readonly List<string> Log = new List<string>();
         private Process _sim, _socat;
 
-        public static Device Start(int version, bool serial = false)
+        public static DeviceProcess Start(int version, bool serial = false)
         {
-            Device d = new Device();
+            DeviceProcess d = new DeviceProcess();
             string args = "--udp 0 --version " + version;
             if (serial)
             {

@@ -20,16 +20,17 @@ namespace NorviZo.Tests
         public static void Run(Action action, Func<List<Form>, bool> onTick, int timeoutMs = 15000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            bool done = false;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 List<Form> forms = new List<Form>();
                 foreach (Form f in Application.OpenForms) forms.Add(f);
-                if (onTick(forms) || DateTime.Now > end)
-                {
-                    timer.Stop();
+                // Closing is repeated on every later tick: a dialog closed while it is still
+                // opening stays open.
+                done = done || onTick(forms) || DateTime.Now > end;
+                if (done)
                     foreach (Form f in forms) f.Close();
-                }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
