@@ -302,12 +302,6 @@ namespace NorviZo
             DeviceInfo info = FindOrAddDevice();
             info.Version = version;
             Control panel = CreatePanel(version >= 100, rbProduction.Checked, info);
-            if (panel == null)
-            {
-                CloseLink();
-                MessageBox.Show("该设备的面板尚未加入本程序（版本 " + version + "）", "提示");
-                return;
-            }
             _curDevice = info;
             _panelControl = panel;
             _panel = (UpdatePara)panel;
@@ -317,11 +311,13 @@ namespace NorviZo
         }
 
         /// <summary>
-        /// The panels that are in this build.
+        /// The panel for the device's family and the user's choice.
         /// </summary>
         private Control CreatePanel(bool family97, bool production, DeviceInfo info)
         {
-            return null;
+            if (family97)
+                return production ? (Control)new TELVIVAN.UCProduction97(info) : new TELVIVAN.UCConfigure97(info);
+            return production ? (Control)new TELVIVAN.UCProduction(info) : new TELVIVAN.UCConfigure(info);
         }
 
         private DeviceInfo FindOrAddDevice()

@@ -1,8 +1,6 @@
 using NorviZo.MyFile;
 using System;
 using System.Windows.Forms;
-using NorviZo.MyControl;
-using NorviZo.OS_6122_6768;
 
 
 namespace NorviZo.TELVIVAN

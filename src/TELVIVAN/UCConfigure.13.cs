@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NorviZo.Control;
 using NorviZo.MyFile;
-using NorviZo.OS_8162_C;
 
 namespace NorviZo.TELVIVAN
 {

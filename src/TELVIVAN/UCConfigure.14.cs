@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlExs;
-using NorviZo.Tool;
 using NorviZo.MyFile;
-using NorviZo.ViewModel;
 
 namespace NorviZo.TELVIVAN
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using NorviZo.MyFile;
-using NorviZo.AssemblyCommon;
-using NorviZo.Common;
 
 namespace NorviZo.TELVIVAN
 {
@@ -76,7 +74,7 @@ namespace NorviZo.TELVIVAN
         /// restore system parameters, 4 upgrade. Inserting or reordering entries shifts every later
         /// title.
         /// </summary>
-        public static string[] titles = new string[] { "软件信息", "提示", "载入模版错误", "恢复系统参数","升级" };
+        public static string[] dialogTitles = new string[] { "软件信息", "提示", "载入模版错误", "恢复系统参数","升级" };
 
         #endregion
 

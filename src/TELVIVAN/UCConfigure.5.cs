@@ -1,6 +1,4 @@
 using ControlExs.ControlExs.QQControls.NewTrackBar;
-using NorviZo.DB_News;
-using NorviZo.DB_News.DBInfo;
 using NorviZo.MyFile;
 using System;
 using System.Drawing;

@@ -5,12 +5,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using NorviZo.AudioAlogrithmPara;
 using NorviZo.AudioDLL;
-using NorviZo.BankExchange;
 using NorviZo.MyFile;
-using NorviZo.TELVIVAN.Modle;
-using NorviZo.ThirdParty;
 
 #endregion
 

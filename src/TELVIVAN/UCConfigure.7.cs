@@ -824,7 +824,7 @@ namespace NorviZo.TELVIVAN
             }
             else if (NewMainForm.Instance._communicationMode == CommunicatonMode.Lan)
             {
-                if (_acceptanceStatus != AcceptanceStatus.Non)
+                if (_acceptanceStatus != AcceptanceStatus.NONE)
                 {
 
                     sendTcpCmd(143);
@@ -1471,16 +1471,6 @@ namespace NorviZo.TELVIVAN
         }
 
         #region 弹窗体解决
-         //查找窗体句柄
-
-
-        [DllImport("user32.dll")]
-
-        private static extern IntPtr FindWindow(
-
-        IntPtr lpClassName,
-
-        string lpWindowName);
 
         /// <summary>
         /// Closes a top-level window by its title. WM_CLOSE is 0x10. If the window is still open a

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using ControlExs.ControlExs.QQControls.ButtonEx;
 using NorviZo.MyFile;
-using NorviZo.NewPacket;
-using NorviZo.IO;
-using NorviZo.Utils;
-using NorviZo.Init;
 using System.Net.Sockets;
 /// UCConfigure是数字音频集控主机上位机的计算机声卡配置
 /// 集控1.0版本，2010年1月

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
-using ControlExs.ControlExs.QQControls.NewListBox;
-using NorviZo;
 using NorviZo.MyFile;
 using System.Drawing.Drawing2D;
 
@@ -31,7 +28,6 @@ namespace NorviZo.TELVIVAN
 
         #region 设置参数
 
-        private int retryNum;
         private void btnConfigure_Click(object sender, EventArgs e)
         {
             if (NewMainForm.Instance != null)
@@ -59,7 +55,6 @@ namespace NorviZo.TELVIVAN
             }
         }
 
-        private bool _allowSelect = true;
         /// <summary>
         /// Cancelling the Selecting event blocks tab changes while a send or query is in progress.
         /// </summary>

@@ -630,7 +630,7 @@ namespace NorviZo.TELVIVAN
             }
             else if (NewMainForm.Instance._communicationMode == CommunicatonMode.Lan)
             {
-                if (_acceptanceStatus != AcceptanceStatus.NULL)
+                if (_acceptanceStatus != AcceptanceStatus.NONE)
                 {
                     sendTcpCmd(0x8F);
 

@@ -1,10 +1,8 @@
 using System;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using ControlExs.ControlExs.QQControls.ButtonEx;
-using ControlExs.ControlExs.QQControls.PanelEx;
 using NorviZo.MyFile;
 
 namespace NorviZo.TELVIVAN
@@ -32,16 +30,6 @@ namespace NorviZo.TELVIVAN
         private System.Windows.Forms.ComboBox cbplaySoundCard;    
         private ButtonEx btnAptTest;
         private System.Windows.Forms.ComboBox cbRecordSoundCard;
-        private byte[] paraDatas;
-        private bool _existMicFlag;
-        private AcceptanceInfo _acceptanceInfo;    
-        private AcceptanceStatus _acceptanceStatus;
-        private float inputMax;
-        private float inputMin;
-        private List<float[]> _noiseInput;//记录噪声数据
-        private int _tcpTimerNum; //记录tcp指令发送计数
-        private int _playSoundCard_Index;//记录播放声卡索引
-        private int _recordSoundCard_Index;//记录录制声卡索引
         #endregion
 
         #region Reverb

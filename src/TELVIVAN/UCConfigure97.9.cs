@@ -1,24 +1,8 @@
 using System;
-using System.Data;
-using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 using NorviZo.MyFile;
-using ControlExs;
-using System.Net.Sockets;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
-using NorviZo.MyFile;
-using System.Threading;
-using System.Text;
-using System.IO;
-using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Threading;
 
 namespace NorviZo.TELVIVAN
 {

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -13,6 +14,34 @@ namespace NorviZo.TELVIVAN
 {
 	public partial class UCConfigure97 : UserControl, UpdatePara, IReverbTest
 	{
+		private const int _paraDatasLength = 232;
+
+		private const int unitType = 43;
+
+		private const int timeNum = 20;
+
+		[DllImport("user32.dll", EntryPoint = "FindWindow", CharSet = CharSet.Auto)]
+		private static extern IntPtr FindWindow(IntPtr hwnd, string title);
+
+		[DllImport("user32.dll", EntryPoint = "PostMessage", CharSet = CharSet.Auto)]
+		private static extern int PostMessage(IntPtr hwnd, int msg, uint wParam, uint lParam);
+
+		[DllImport("kernel32.dll")]
+		public static extern int SetProcessWorkingSetSize(IntPtr process, int minSize, int maxSize);
+
+		[DllImport("psapi.dll")]
+		private static extern int EmptyWorkingSet(IntPtr hwProc);
+
+		private Cmd_Talkback _cmdtalkback;
+
+		private Cmd_Broadcast _cmdbroadcast;
+
+		private 数字音频主机远程调试.MyFile.Cmd_Talkback_Lan _cmdtalkback_Lan;
+
+		private Cmd_Broadcast_Lan _cmdbroadcast_Lan;
+
+		private IAudioEvent _tcpSever;
+
 		private byte[] _recvBytes = new byte[256];
 
 		private int _iHasRecv = 0;
@@ -572,13 +601,13 @@ namespace NorviZo.TELVIVAN
 						if (NewMainForm.Instance._communicationMode == CommunicatonMode.Serial)
 						{
 							Thread.Sleep(1000);
-							byte[] configureParamCmd = GetConfigureParamCmd(recordFile: true);
+							byte[] configureParamCmd = GetConfigureParamCmd(true);
 							NewMainForm.Instance.SendPara(configureParamCmd, configureParamCmd.Length);
 						}
 						else if (NewMainForm.Instance._communicationMode == CommunicatonMode.Lan)
 						{
 							Thread.Sleep(1000);
-							byte[] configureParamCmd2 = GetConfigureParamCmd(recordFile: true);
+							byte[] configureParamCmd2 = GetConfigureParamCmd(true);
 							NewMainForm.Instance.SendPara(configureParamCmd2, configureParamCmd2.Length);
 						}
 					}

@@ -4,7 +4,6 @@ namespace NorviZo.TELVIVAN
     using System.Drawing;
     using System.Windows.Forms;
     using NorviZo.MyFile;
-    using NorviZo.respective;
 
     public partial class UCProduction : UserControl, UpdatePara, IReverbTest
     {

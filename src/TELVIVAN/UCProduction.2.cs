@@ -8,7 +8,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using ControlExs.ControlExs.QQControls.NewTrackBar;
-using ControlExs.ControlExs.QQControls.NewTrackBar.KnobContorls;
 using NorviZo.MyFile;
 
 namespace NorviZo.TELVIVAN

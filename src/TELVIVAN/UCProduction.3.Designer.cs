@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ExtendComboBox;
-using ExtendTrackBar;
 
 namespace NorviZo.TELVIVAN
 {

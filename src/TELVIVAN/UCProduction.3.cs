@@ -207,61 +207,6 @@ namespace NorviZo.TELVIVAN
             LbTotalRuntime.Text = ts.Days.ToString() + "天" + ts.Hours.ToString() + ":" + ts.Minutes.ToString();
         }
 
-
-        /// <summary>
-        /// 0x14 is 20.
-        /// </summary>
-        private const int timeNum = 0x14;
-        private Timer configureTimer;
-        private Timer queryTimer;
-        private Label lbUsb2R;
-        private Label lbUsb2L;
-        private Label lbUsb1R;
-        private Label lbUsb1L;
-        private UCNewVolume ucNewVolume7;
-        private UCNewVolume ucNewVolume6;
-        private UCNewVolume ucNewVolume5;
-        private UCNewVolume ucNewVolume4;
-        private UCNewVolume ucNewVolume3;
-        private UCNewVolume ucNewVolume2;
-        private UCNewVolume ucNewVolume1;
-        private ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx btnStartEnergy;
-        private UCNewVolume ucNewVolume8;
-        private UCNewVolume ucNewVolume9;
-        private UCNewVolume ucNewVolume10;
-        private ControlExs.QQCheckBox cbEnabledUsbClipping;
-        private TextBox tbDeviceID;
-        private TextBox tbDeviceIP;
-        private UCNewVolume ucNewVolume11;
-        private UCNewVolume ucNewVolume12;
-        private Label lbLineIn1_energy;
-        private Label lbReverbTime; 
-        private OnoffButton btn_LineIn_Out_Switch;
-        private ComboBox cb_QueryType;
-        private UCSideVolume ucSideVolume1;
-        private UCSideVolume ucSideVolume7;
-        private UCSideVolume ucSideVolume8;
-        private UCSideVolume ucSideVolume9;
-        private UCSideVolume ucSideVolume10;
-        private UCSideVolume ucSideVolume11;
-        private UCSideVolume ucSideVolume12;
-        private UCSideVolume ucSideVolume13;
-        private UCSideVolume ucSideVolume2;
-        private UCSideVolume ucSideVolume3;
-        private UCSideVolume ucSideVolume4;
-        private UCSideVolume ucSideVolume5;
-        private UCSideVolume ucSideVolume6;
-        private Label lbside_Mic6;
-        private Label lbside_Mic5;
-        private Label lbside_Mic4;
-        private Label lbside_Mic3;
-        private Label lbside_Mic2;
-        private Label lbside_Mic1;
-        private Label LbSingleRuntime;
-        private Label LbTotalRuntime;
-        private Byte[] paraDatas;
-
-
         protected override CreateParams CreateParams
         {
             get
@@ -274,7 +219,6 @@ namespace NorviZo.TELVIVAN
             }
         }
 
-        private bool _resetFlag;
         void configureRecv(byte[] datas)
         {
             // Replies count only while a request is outstanding. A late or duplicate
@@ -384,13 +328,5 @@ namespace NorviZo.TELVIVAN
                 SetTabEnabled(true);
             }
         }
-
-        private int _queryNum, retryNum;
-
-        private bool _communicationFlag;
-        private int _energyNum;
-        private int _sideQueryNum;
-        private string _oldIP;
-        private string _oldID;
     }
 }

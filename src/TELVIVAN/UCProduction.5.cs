@@ -48,7 +48,7 @@ namespace NorviZo.TELVIVAN
                     // is at least as long as the one BuildParaDatas returns.
                     Array.Copy((Array)buf, (Array)this._recoverDatas, buf.Length);
                 }
-                NewMainForm.Instance.SendPara(buf, this._paraDatasLength);		//发送参数设置命令
+                NewMainForm.Instance.SendPara(buf, _paraDatasLength);		//发送参数设置命令
                 this.retryNum = 0;							//重发次数
                 this.configureTimer.Start();				//开启重发Timer
                 // The tabs and buttons are locked until a reply arrives or the retries run out.
@@ -162,7 +162,7 @@ namespace NorviZo.TELVIVAN
                 // the first buffer. Unlike the click handler, it does not check this result for
                 // null.
                 byte[] buf = this.BuildParaDatas();
-                NewMainForm.Instance.SendPara(buf, this._paraDatasLength);
+                NewMainForm.Instance.SendPara(buf, _paraDatasLength);
             }
         }
 		#endregion
@@ -179,7 +179,7 @@ namespace NorviZo.TELVIVAN
 				try
 				{
 					FileStream myStream=new FileStream(openFD.FileName,FileMode.Open);
-					byte[] buf = new byte[this._paraDatasLength];
+					byte[] buf = new byte[_paraDatasLength];
 					string temp1=this.tbSoftVersion.Text;
 					string temp2=this.tbStyle.Text;
 					int temp3=this._devVersion;
@@ -188,12 +188,12 @@ namespace NorviZo.TELVIVAN
 					// within 232.
 					if (myStream.Length==232)
 					{
-						buf = new byte[this._paraDatasLength];
-						myStream.Read(buf,0,this._paraDatasLength);
+						buf = new byte[_paraDatasLength];
+						myStream.Read(buf,0,_paraDatasLength);
 						// Byte 4 of a template holds the unit type and byte 5 the device version.
 						// Both must match the connected device, or the load is refused before any
 						// control changes.
-						if(buf[4] != this.unitType)
+						if(buf[4] != unitType)
 						{
 							myStream.Close ();
 							System.Windows.Forms.MessageBox.Show("设备不匹配！","载入模版错误");
@@ -253,7 +253,7 @@ namespace NorviZo.TELVIVAN
 					// OpenOrCreate does not truncate an existing file. Only the first
 					// _paraDatasLength bytes are written.
 					FileStream myStream=new FileStream(saveFile.FileName,FileMode.OpenOrCreate);
-					myStream.Write(buffer,0,this._paraDatasLength);
+					myStream.Write(buffer,0,_paraDatasLength);
 					myStream.Close();
 				}
 				catch
@@ -277,7 +277,7 @@ namespace NorviZo.TELVIVAN
 				try
 				{
 					FileStream myStream=new FileStream(str,FileMode.Open);
-					byte[] buf = new byte[this._paraDatasLength];
+					byte[] buf = new byte[_paraDatasLength];
 					string temp1=this.tbSoftVersion.Text;
 					string temp2=this.tbStyle.Text;
 					int temp3=this._devVersion;
@@ -286,9 +286,9 @@ namespace NorviZo.TELVIVAN
 					// _devVersion is 3.
 					if (myStream.Length==232)
 					{
-						buf = new byte[this._paraDatasLength];
-						myStream.Read(buf,0,this._paraDatasLength);
-						if(buf[4] != this.unitType)
+						buf = new byte[_paraDatasLength];
+						myStream.Read(buf,0,_paraDatasLength);
+						if(buf[4] != unitType)
 						{
 							myStream.Close ();
 							System.Windows.Forms.MessageBox.Show("设备不匹配！","载入模版错误");

@@ -7,8 +7,6 @@ using System.Media;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NorviZo.MyFile;
-using NorviZo.SerialPortSet;
-using NorviZo.TcpSocket;
 using NorviZo.AudioDLL;
 
 

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ControlExs.Buttons;
 using System.IO;
 using System.Threading;
-using KO_8100.Control;
 using NorviZo.MyFile;
 using System.Text;
 using NorviZo.TELVIVAN;
@@ -722,7 +720,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
             }
             else if (NewMainForm.Instance._communicationMode == CommunicatonMode.Lan)
             {
-                if (_acceptanceStatus != AcceptanceStatus.NOTHING)
+                if (_acceptanceStatus != AcceptanceStatus.NONE)
                 {
                     sendTcpCmd(143);
                 }
@@ -1335,12 +1333,12 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
             IntPtr hwndGet = FindWindow(IntPtr.Zero, title);
             if (hwndGet != IntPtr.Zero)
             {
-                int i = PostMessage(hwndGet, (uint)0x0010, 0, 0);
+                int i = PostMessage(hwndGet, 0x0010, 0, 0);
                 System.Threading.Thread.Sleep(1000);
                 hwndGet = FindWindow(IntPtr.Zero, title);
                 if (hwndGet != IntPtr.Zero)
                 {
-                    PostMessage(hwndGet, (uint)0x0010, 13, 0);
+                    PostMessage(hwndGet, 0x0010, 13, 0);
                 }
             }
         }

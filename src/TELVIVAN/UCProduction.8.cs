@@ -5,7 +5,6 @@ using NorviZo.MyFile;
 using NorviZo;
 using System.IO;
 
-using ControlExs.ControlExs.Comon;
 namespace NorviZo.TELVIVAN
 {
     public partial class UCProduction : UserControl, UpdatePara, IReverbTest

@@ -27,7 +27,7 @@ namespace NorviZo.TELVIVAN
                 _isCorrect = true;
                 // A unit type mismatch returns at once, before any other control is touched. A
                 // block from another model therefore never fills the panel.
-                if (datas[pos] == this.unitType)
+                if (datas[pos] == unitType)
                     tbStyle.Text = "OS-8633LD-U";
                 else
                 {

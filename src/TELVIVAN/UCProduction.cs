@@ -6,7 +6,6 @@ using NorviZo.TELVIVAN;
 using System.Runtime.InteropServices;
 using ControlExs.ControlExs.QQControls.NewTrackBar;
 using ControlExs.ControlExs.QQControls.ButtonEx;
-using NorviZo.PublicManufacture;
 using 数字音频主机远程调试.MyFile;
 
 namespace NorviZo.TELVIVAN

@@ -1,12 +1,7 @@
 using ControlExs.ControlExs.QQControls.ButtonEx;
 using ControlExs.ControlExs.QQControls.NewTrackBar;
-using ControlExs.ControlExs.QQControls.TopPanel;
-using ControlExs.QQControls;
-using ControlExs.QQControls.NewTrackBar;
 using NorviZo.MyFile;
-using NorviZo.network;
 using NorviZo.Properties;
-using NorviZo.Protocol;
 using System;
 using System.Drawing;
 using System.Threading;

@@ -1,13 +1,4 @@
-using AudioDSP_Engine;
-using ControlLib;
-using ControlPro.Communication;
-using ControlPro.Configuration;
-using ControlPro.MyControl;
-using DataManagement;
-using NorviZo.FileControl;
 using NorviZo.MyFile;
-using NorviZo.TELVIVAN.ChildForm;
-using NorviZo.TELVIVAN.Chip;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NorviZo.ControlExs;
 using NorviZo.MyFile;
 using NorviZo.Properties;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using System.Net.NetworkInformation;
 
-using ControlEx;
 using NorviZo.MyFile;
 
 namespace NorviZo.TELVIVAN

@@ -31,7 +31,7 @@ namespace NorviZo.TELVIVAN
 				buff[index++] = _paraDatasLength;
 
 				buff[index++] = 0x03;
-				buff[index++] = Convert.ToByte(this.unitType);
+				buff[index++] = Convert.ToByte(unitType);
 				buff[index++] = Convert.ToByte(this._devVersion);
 
 				// The slider value is shifted by 12 so the device receives a non-negative byte;

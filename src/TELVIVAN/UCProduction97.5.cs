@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using K_12Display;
 using NorviZo.MyFile;
 
 namespace NorviZo.TELVIVAN

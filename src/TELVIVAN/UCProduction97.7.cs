@@ -651,7 +651,7 @@ namespace NorviZo.TELVIVAN
             }
             else if (NewMainForm.Instance._communicationMode == CommunicatonMode.Lan)
             {
-                if (_acceptanceStatus != AcceptanceStatus.NULL)
+                if (_acceptanceStatus != AcceptanceStatus.NONE)
                 {
                     //停止全部检测状态，对于Lan口就是停止回读及停止丢包检测
                     sendTcpCmd(0x8f); //关闭传声器回读采样率数据、混响与采声增益、语音与温度电池电压

@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ControlExs.ControlExs.QQControls.ButtonEx;
 using ControlExs.ControlExs.QQControls.NewTrackBar;
-using NorviZo.Class_8162;
 using NorviZo.MyFile;
-using NorviZo.PC_Protocol;
 using 数字音频主机远程调试.MyFile;
 using ControlExs;
 

@@ -1,23 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KO_8108;
 using ControlExs.ControlExs.QQControls.ButtonEx;
 using System.IO;
 using System.Net.Sockets;
-using NorviZo.Enums;
-using ControlExs.ControlExs.QQControls.CheckBoxEx;
 using NorviZo.MyFile;
-using NorviZo.SQL;
-using NorviZo.TCP;
-using NorviZo.TELVIVAN.SoundCardConfig;
-using am.Codec.Processing;
-using NorviZo.TELVIVAN.CoEF;
-using NorviZo.TELVIVAN.VoiceMatching;
-using NorviZo.TELVIVAN.Soft1000;
-using System.Windows.Forms.DataVisualization.Charting;
-using am.Codec.Extern;
-using NorviZo.TELVIVAN.AecIncoTest;
-using NAudio.Wave;
 namespace NorviZo.TELVIVAN
 {
     public partial class UCProduction97 : UserControl, UpdatePara, IReverbTest
