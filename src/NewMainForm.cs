@@ -283,31 +283,56 @@ namespace NorviZo
                 {
                     _waitFirstReply = false;
                     _replyTimer.Stop();
-                    OpenPanel(frame[5]);
+                    OpenPanel(frame);
                 }
                 return;
             }
             if (_panel != null)
+            {
                 _panel.UpdateData(frame, (ushort)frame.Length);
+                if (_panelControl != null) ShowSelectedTabs(_panelControl);
+            }
         }
         #endregion
 
         #region 面板
         /// <summary>
         /// Version byte 100 or more: the 97 family; below: the plain family. Configure or
-        /// production as the user picked.
+        /// production as the user picked. The device's ID (bytes 124-155) names its node.
         /// </summary>
-        private void OpenPanel(int version)
+        private void OpenPanel(byte[] frame)
         {
+            int version = frame[5];
             DeviceInfo info = FindOrAddDevice();
             info.Version = version;
-            Control panel = CreatePanel(version >= 100, rbProduction.Checked, info);
             _curDevice = info;
+            SetDeviceInfo_ID(frame.Length >= 156 ? System.Text.Encoding.Default.GetString(frame, 124, 32).Split('\0')[0] : "");
+            Control panel = CreatePanel(version >= 100, rbProduction.Checked, info);
             _panelControl = panel;
             _panel = (UpdatePara)panel;
             panel.Dock = DockStyle.Fill;
             panelMain.Controls.Add(panel);
             treeDevices.SelectedNode = info.DevNode;
+        }
+
+        /// <summary>
+        /// The panels remove the selected tab page when they load; under Mono the page that takes
+        /// its place stays hidden until another one is selected, so the tab control selects it
+        /// again once the panel has handled a reply.
+        /// </summary>
+        private static void ShowSelectedTabs(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                TabControl tc = c as TabControl;
+                if (tc != null && tc.TabCount > 1 && tc.SelectedTab != null && !tc.SelectedTab.Visible)
+                {
+                    int i = tc.SelectedIndex;
+                    tc.SelectedIndex = (i + 1) % tc.TabCount;
+                    tc.SelectedIndex = i;
+                }
+                ShowSelectedTabs(c);
+            }
         }
 
         /// <summary>
@@ -323,14 +348,15 @@ namespace NorviZo
         private DeviceInfo FindOrAddDevice()
         {
             string address = _communicationMode == CommunicatonMode.Lan ? _devEndPoint.Address.ToString() : _serialPortName;
+            int port = _communicationMode == CommunicatonMode.Lan ? _devEndPoint.Port : 0;
             foreach (DeviceInfo d in _devices)
             {
-                if (d.DevIP == address) return d;
+                if (d.DevIP == address && d.MyPort == port) return d;
             }
             DeviceInfo info = new DeviceInfo();
             info.DevIP = address;
             info.DevID = "";
-            if (_communicationMode == CommunicatonMode.Lan) info.MyPort = _devEndPoint.Port;
+            info.MyPort = port;
             info.DevNode = new TreeNode(address);
             info.DevNode.Tag = info;
             treeDevices.Nodes.Add(info.DevNode);
@@ -383,7 +409,7 @@ namespace NorviZo
         {
             foreach (DeviceInfo d in _devices)
             {
-                if (d.DevIP != ownIP && d.DevID == id) return true;
+                if (d != _curDevice && d.DevIP != ownIP && d.DevID == id) return true;
             }
             return false;
         }
@@ -395,7 +421,7 @@ namespace NorviZo
         {
             foreach (DeviceInfo d in _devices)
             {
-                if (d.DevIP != ownIP && d.DevIP == ip) return true;
+                if (d != _curDevice && d.DevIP != ownIP && d.DevIP == ip) return true;
             }
             return false;
         }
@@ -404,7 +430,7 @@ namespace NorviZo
         {
             if (_curDevice == null) return;
             _curDevice.DevID = newId;
-            _curDevice.DevNode.Text = newId + " (" + _curDevice.DevIP + ")";
+            _curDevice.DevNode.Text = newId + " (" + _curDevice.DevIP + (_curDevice.MyPort != 0 ? ":" + _curDevice.MyPort : "") + ")";
         }
 
         /// <summary>
@@ -429,11 +455,11 @@ namespace NorviZo
 
         /// <summary>
         /// The level-meter thresholds: max/min of input, line in, USB in, line out, USB out,
-        /// an unused slot, then SNR max/min.
+        /// the acceptance test's input minimum, then SNR max/min.
         /// </summary>
         public float[] ReadVolumeThreshold()
         {
-            return new float[] { -4, -75, -4, -55, -4, -55, -0.7f, -55, -0.7f, -55, 0, 60, 0 };
+            return new float[] { -4, -75, -4, -55, -4, -55, -0.7f, -55, -0.7f, -55, -65, 60, 0 };
         }
         #endregion
 
@@ -503,7 +529,7 @@ namespace NorviZo
             this.panelTop.Controls.AddRange(new Control[] { gbLink, gbKind, this.btnConnect, this.btnClose });
 
             this.treeDevices.Dock = DockStyle.Left;
-            this.treeDevices.Width = 160;
+            this.treeDevices.Width = 200;
             this.panelMain.Dock = DockStyle.Fill;
             this.panelMain.AutoScroll = true;
 

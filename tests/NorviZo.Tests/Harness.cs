@@ -20,10 +20,12 @@ namespace NorviZo.Tests
         public readonly List<string> Log = new List<string>();
         private Process _sim, _socat;
 
-        public static DeviceProcess Start(int version, bool serial = false)
+        public static DeviceProcess Start(int version, bool serial = false, int tcpPort = 0)
         {
             DeviceProcess d = new DeviceProcess();
             string args = "--udp 0 --version " + version;
+            if (tcpPort != 0)
+                args += " --tcp-port " + tcpPort;
             if (serial)
             {
                 string stem = Path.Combine(Path.GetTempPath(), "norvizo-" + Guid.NewGuid().ToString("N").Substring(0, 8));
