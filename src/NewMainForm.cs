@@ -205,14 +205,12 @@ namespace NorviZo
                     IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
                     datas = udp.Receive(ref from);
                 }
-                catch (SocketException)
+                catch (Exception)
                 {
+                    // Closed by CloseLink (under Mono a closed client can also throw a null
+                    // reference); otherwise an unanswered datagram's ICMP error.
                     if (_udp != udp) return;
                     continue;
-                }
-                catch (ObjectDisposedException)
-                {
-                    return;
                 }
                 if (datas.Length >= 4)
                     HandFrame(datas);

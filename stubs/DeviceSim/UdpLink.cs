@@ -37,8 +37,11 @@ namespace NorviZo.DeviceSim
 
         public void Stop()
         {
+            _stopped = true;
             _udp.Close();
         }
+
+        private volatile bool _stopped;
 
         private void Run()
         {
@@ -50,14 +53,15 @@ namespace NorviZo.DeviceSim
                 {
                     frame = _udp.Receive(ref sender);
                 }
-                catch (ObjectDisposedException)
-                {
-                    return;
-                }
-                catch (SocketException)
+                catch (SocketException) when (!_stopped)
                 {
                     // A reply the peer did not take (ICMP port unreachable) shows up here.
                     continue;
+                }
+                catch (Exception)
+                {
+                    // Closed by Stop (under Mono a closed client can also throw a null reference).
+                    return;
                 }
                 string link = "udp " + sender;
                 Frame.LogFrame(link, "<-", frame);
