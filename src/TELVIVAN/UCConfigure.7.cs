@@ -913,12 +913,12 @@ namespace NorviZo.TELVIVAN
 
                 // The start command must be acknowledged with "compare complete" (which clears
                 // _communicationFlag) before the first chunk is sent.
+                _communicationFlag = true;
                 StartUpgrade();
                 ShowUpgradeMessage("发送：Start Send");
 
                 
 
-                _communicationFlag = true;
                 // serialNum is 1-based, and UpgradeRecv increments it only when the device echoes
                 // the same number.
                 serialNum = 1;
@@ -953,10 +953,11 @@ namespace NorviZo.TELVIVAN
                             break;
                         }
                         // For example, with a 300-byte payload, after chunk 2 the tail is 300 -
-                        // 256 = 44 bytes.
-                        if (fileLenth - serialNum * 128 < 128)
+                        // 256 = 44 bytes. Taken from the file position: UpgradeRecv may already
+                        // have moved serialNum on.
+                        if (_file_s.Length - _file_s.Position < 128)
                         {
-                            len = (int)(fileLenth - serialNum * 128);
+                            len = (int)(_file_s.Length - _file_s.Position);
                         }
                     }
                     else
@@ -1224,6 +1225,7 @@ namespace NorviZo.TELVIVAN
             }
             
             _runFlag = false;
+            try { _messageForm.Close(); } catch { }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";
         }

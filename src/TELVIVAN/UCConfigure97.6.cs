@@ -704,11 +704,11 @@ namespace NorviZo.TELVIVAN
             // Serial packets are 128 bytes. A 300-byte payload gives 300 / 128 + 1 = 3 progress
             // steps.
             _totleLen = txtlen / num + 1;
+            // Set before the start frame so the first packet waits for "compare complete", which
+            // clears the flag.
+            _communicationFlag = true;
             StartUpgrade();
             ShowUpgradeMessage("发送：Start Send");
-            // Set before the loop so the first packet waits for "compare complete", which clears
-            // the flag.
-            _communicationFlag = true;
             serialNum = 1;
             while (true)       //文件内容发送
             {
@@ -744,9 +744,10 @@ namespace NorviZo.TELVIVAN
                     }
                     break;
                 }
-                // For 300 bytes after packet 2: 300 - 256 = 44 bytes in the last packet.
-                if ((txtlen - serialNum * 128) < 128)
-                    num = (int)(txtlen - serialNum * 128);
+                // For 300 bytes after packet 2: 300 - 256 = 44 bytes in the last packet. Taken
+                // from the file position: UpgradeRecv may already have moved serialNum on.
+                if ((_file_s.Length - _file_s.Position) < 128)
+                    num = (int)(_file_s.Length - _file_s.Position);
             }
             // The end frame is sent only after this pause and after the last packet has been
             // acknowledged.
@@ -956,6 +957,13 @@ namespace NorviZo.TELVIVAN
                 _upgradeThread.Abort();
             }
             _runFlag = false;
+            try
+            {
+                _messageForm.Close();
+            }
+            catch
+            {
+            }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";
         }

@@ -799,10 +799,10 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                 BinaryReader input = new BinaryReader(_file_s);
                 // For example, 300 payload bytes give a total of 300/128+1 = 3.
                 _totleLen = lllen / ipagesize + 1;
+                _communicationFlag = true;
                 StartUpgrade();
                 ShowUpgradeMessage("发送：Start Send");
 
-                _communicationFlag = true;
                 serialNum = 1;
                 while (true)
                 {
@@ -841,10 +841,11 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                         break;
                     }
                     // With 300 bytes the pages are 128, 128 and 44. An exact multiple of 128 gives
-                    // 0, which ends the loop at the ipagesize <= 0 check.
-                    if ((lllen - serialNum * 128) < 128)
+                    // 0, which ends the loop at the ipagesize <= 0 check. Taken from the file
+                    // position: UpgradeRecv may already have moved serialNum on.
+                    if ((_file_s.Length - _file_s.Position) < 128)
                     {
-                        ipagesize = (int)(lllen - serialNum * 128);
+                        ipagesize = (int)(_file_s.Length - _file_s.Position);
                     }
                 }
                 // Waits two seconds after the last page. The number is advanced only for the log
@@ -1100,6 +1101,13 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                 _upgradeThread.Abort();
             }
             _runFlag = false;
+            try
+            {
+                _messageForm.Close();
+            }
+            catch
+            {
+            }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";
         }

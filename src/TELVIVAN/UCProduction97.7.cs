@@ -722,11 +722,11 @@ namespace NorviZo.TELVIVAN
             {
                 BinaryReader br = new BinaryReader(_file_s);
                 _totleLen = totallen / datalen + 1;
-                StartUpgrade();
-                ShowUpgradeMessage("发送：Start Send");
                 // The flag stays set until "compare complete" clears it, so no block goes out
                 // before the device confirms the start frame.
                 _communicationFlag = true;
+                StartUpgrade();
+                ShowUpgradeMessage("发送：Start Send");
                 serialNum = 1;
                 while (datalen > 0)
                 {
@@ -758,9 +758,10 @@ namespace NorviZo.TELVIVAN
                         }
                         break;
                     }
-                    if (totallen - serialNum * 128 < 128)
+                    // Taken from the file position: UpgradeRecv may already have moved serialNum on.
+                    if (_file_s.Length - _file_s.Position < 128)
                     {
-                        datalen = (int)(totallen - (serialNum) * 128); ;
+                        datalen = (int)(_file_s.Length - _file_s.Position); ;
                     }
                 }
                 if (_file_s != null)
@@ -1003,6 +1004,13 @@ namespace NorviZo.TELVIVAN
                 _upgradeThread.Abort();
             }
             _runFlag = false;
+            try
+            {
+                _messageForm.Close();
+            }
+            catch
+            {
+            }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";
         }

@@ -3,7 +3,7 @@
 // LAN:    F1 start F0 AA 15 F1 len(4, BE) "eliteupdate" CRC -> F0 AA L F1 len(4) text
 //         F3 data  F0 AA FF F3 framelen(2, BE) index(4, BE, from 1) data(<=512) CRC
 //                  -> F0 AA FF F3 L(2, BE) index(4, BE) text ("receive ok"; "index err" carries
-//                     the index it expects next)
+//                     the index it expects next, also for a chunk it already holds)
 //         F2 end   F0 AA 0F F2 "updateend" CRC -> F0 AA FF F2 00 2A "Programming Completed
 //                  Successfully !", else F0 AA FF F2 L(2) n1(4) n2(4) text ("size err": announced
 //                  and received sizes)
@@ -13,6 +13,9 @@
 //                  NNNN the last chunk it holds (the panel resends until NNNN is its chunk)
 //         F2 end   -> "Programming Completed Successfully !" or "ERROR: Verifying Failed!"
 //         each text ends with CR LF.
+// The image is programmed into a flash of 8 MiB (DEVICESIM_FLASH_BYTES sets another size); what
+// does not fit fails the verification at F2: "ERROR: Verifying Failed!" (serial), "size err" with
+// the received and the programmed sizes (LAN).
 // The panels send only the payload of the .elite file, never its 1024-byte header, so the device
 // checks what reaches it: every frame's CRC, the chunks' order, and (LAN) the size announced by F1.
 // On success it logs the image's size and CRC-16/MODBUS, which match the .elite header (bytes 2-9
@@ -32,6 +35,8 @@ namespace NorviZo.DeviceSim
         private const string StartText = "eliteupdate";
         private const string EndText = "updateend";
         private const string Success = "Programming Completed Successfully !";
+
+        private static readonly long FlashBytes = long.Parse(Environment.GetEnvironmentVariable("DEVICESIM_FLASH_BYTES") ?? "8388608");
 
         private bool _started = false;
         // The size F1 announced (LAN), or -1 (serial F1 carries none).
@@ -116,11 +121,13 @@ namespace NorviZo.DeviceSim
                 return DataReply(index, "crc err");
             if (!_started)
                 return DataReply(index, "cmd err");
-            // A repeat of the chunk last taken (its reply was lost) is acknowledged again.
-            if (index == _lastIndex && index > 0)
-                return DataReply(index, "receive ok");
+            // Also a repeat of the chunk last taken (its reply was lost): the panel goes on from
+            // the index wanted.
             if (index != _lastIndex + 1)
+            {
+                Log.Line("upgrade: chunk " + index + ", index err, " + (_lastIndex + 1) + " wanted");
                 return DataReply(_lastIndex + 1, "index err");
+            }
             int count = frame.Length - 12;
             if (count > 512 || _image.Length + count > _announced)
                 return DataReply(index, "over len");
@@ -185,6 +192,11 @@ namespace NorviZo.DeviceSim
             {
                 Log.Line("upgrade: failed, no data");
                 return EndReply(serial, serial ? "ERROR: Verifying Failed!" : "size err", _announced, 0);
+            }
+            if (image.Length > FlashBytes)
+            {
+                Log.Line("upgrade: failed, image " + image.Length + " bytes, flash " + FlashBytes + " bytes");
+                return EndReply(serial, serial ? "ERROR: Verifying Failed!" : "size err", image.Length, FlashBytes);
             }
             ushort crc = Frame.Crc16(image, image.Length);
             Log.Line("upgrade: ok, image " + image.Length + " bytes, CRC-16 0x" + crc.ToString("X4")
