@@ -6,7 +6,7 @@ namespace ControlExs.ControlExs.QQControls.ButtonEx
 {
     /// <summary>
     /// Button whose face is filled with BaseColor: lighter under the mouse, darker while pressed,
-    /// grey when disabled. The text is drawn centred on it.
+    /// grey when disabled. The text is drawn centred on it in white.
     /// </summary>
     public class ButtonEx : Button
     {
@@ -91,8 +91,7 @@ namespace ControlExs.ControlExs.QQControls.ButtonEx
             {
                 ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -3, -3));
             }
-            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle,
-                Enabled ? Color.White : SystemColors.GrayText,
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Color.White,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
