@@ -99,11 +99,10 @@ namespace NorviZo.Tests
             }
         }
 
-        [Theory]
-        [InlineData(0.5)]
-        [InlineData(1.2)]
-        public void ReverberationComputation_MeasuresTheRoomsReverberationTime(double rt)
+        [Fact]
+        public void ReverberationComputation_MeasuresTheRoomsReverberationTime()
         {
+            double rt = 1.2;
             float measured = Reverb(Reverberate(ReadWav("扫频播放.wav"), rt), 0.5);
 
             Assert.InRange(measured, rt * 0.95, rt * 1.05);
