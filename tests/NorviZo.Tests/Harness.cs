@@ -164,6 +164,35 @@ namespace NorviZo.Tests
             return (T)form.Update;
         }
 
+        /// <summary>
+        /// Presses the panel's button and answers the file dialog it opens (Mono's DialogForm):
+        /// types path and presses Open/Save, or presses Cancel when path is null.
+        /// </summary>
+        public static void PressWithFile(Control panel, string button, string path)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialog == null) return;
+                timer.Stop();
+                if (path != null)
+                    Dialogs.AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Dialogs.AllControls(dialog).OfType<Button>().First(b => path == null ? b.Text == "Cancel" : b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            try { Ui.Field<Button>(panel, button).PerformClick(); } finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>
+        /// The reading a level meter (UCSideVolume or UCNewVolume) of the panel shows.
+        /// </summary>
+        public static string Meter(Control panel, string meter)
+        {
+            return ((Label)typeof(UCSideVolume).GetField("lbVolume", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .GetValue(Ui.Field<UCSideVolume>(panel, meter))).Text;
+        }
+
         public static void Assert(bool cond, string message)
         {
             if (!cond) throw new Xunit.Sdk.XunitException(message);

@@ -53,29 +53,6 @@ namespace NorviZo.Tests
             MainWindow.Assert(Ui.WaitFor(() => dialogs.Seen.Count(s => s.Contains(text)) > seen), button + ": no \"" + text + "\" in " + string.Join(" | ", dialogs.Seen));
         }
 
-        /// <summary>
-        /// Presses the button and answers the file dialog it opens with path.
-        /// </summary>
-        private static void PressWithFile(UCConfigure97 p, string button, string path)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm");
-                if (f == null) return;
-                t.Stop();
-                Dialogs.AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                Dialogs.AllControls(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            };
-            t.Start();
-            try { F<Button>(p, button).PerformClick(); } finally { t.Stop(); t.Dispose(); }
-        }
-
-        private static string Meter(UCConfigure97 p, string name)
-        {
-            return ((Label)typeof(UCSideVolume).GetField("lbVolume", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(F<UCNewVolume>(p, name))).Text;
-        }
-
         [Fact]
         public void Query()
         {
@@ -163,18 +140,18 @@ namespace NorviZo.Tests
                 {
                     NewTrackBar eq1 = F<NewTrackBar>(p, "tbEQ1");
                     eq1.Value = 7;
-                    PressWithFile(p, "btnSaveMould", path);
+                    MainWindow.PressWithFile(p, "btnSaveMould", path);
                     Assert.Equal(232, new FileInfo(path).Length);
                     eq1.Value = -3;
-                    PressWithFile(p, "btnLoadMould", path);
+                    MainWindow.PressWithFile(p, "btnLoadMould", path);
                     Assert.Equal(7, eq1.Value);
 
                     File.WriteAllBytes(bad, new byte[100]);
                     eq1.Value = -3;
-                    PressWithFile(p, "btnLoadMould", bad);
+                    MainWindow.PressWithFile(p, "btnLoadMould", bad);
                     Assert.True(Ui.WaitFor(() => dialogs.Has("模版错误！")));
                     Assert.Equal(-3, eq1.Value);
-                    PressWithFile(p, "btnLoadMould", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template", "混响一般.lfc"));
+                    MainWindow.PressWithFile(p, "btnLoadMould", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template", "混响一般.lfc"));
                     Assert.True(Ui.WaitFor(() => dialogs.Has("模板版本不匹配！")));
                     Assert.Equal(-3, eq1.Value);
                 }
@@ -236,10 +213,10 @@ namespace NorviZo.Tests
                 Button start = F<Button>(p, "btnStartEnergy");
                 start.PerformClick();
                 Assert.True(Ui.WaitFor(() => F<Label>(p, "lbReverbTime").Text == "0.30S"));
-                Assert.Equal("-60.0", Meter(p, "ucNewVolume1"));
+                Assert.Equal("-60.0", MainWindow.Meter(p, "ucNewVolume1"));
                 Assert.Equal("停止检测", start.Text);
                 start.PerformClick();
-                Assert.Equal("N/A", Meter(p, "ucNewVolume1"));
+                Assert.Equal("N/A", MainWindow.Meter(p, "ucNewVolume1"));
                 Assert.Equal("开始检测", start.Text);
                 Assert.Empty(dialogs.Seen.Where(s => !s.Contains("查询成功！")));
             });

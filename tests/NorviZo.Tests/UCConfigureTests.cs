@@ -71,29 +71,6 @@ namespace NorviZo.Tests
             MainWindow.Assert(Ui.WaitFor(() => dialogs.Seen.Count(s => s.Contains(text)) > seen), button + ": no \"" + text + "\" in " + string.Join(" | ", dialogs.Seen));
         }
 
-        /// <summary>
-        /// Presses the button and answers the file dialog it opens with path.
-        /// </summary>
-        private static void PressWithFile(UCConfigure p, string button, string path)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm");
-                if (f == null) return;
-                t.Stop();
-                Dialogs.AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                Dialogs.AllControls(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            };
-            t.Start();
-            try { F<Button>(p, button).PerformClick(); } finally { t.Stop(); t.Dispose(); }
-        }
-
-        private static string Meter(UCConfigure p, string name)
-        {
-            return ((Label)typeof(UCSideVolume).GetField("lbVolume", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(F<UCSideVolume>(p, name))).Text;
-        }
-
         private static int Configured(DeviceProcess d)
         {
             lock (d.Log) return d.Log.Count(l => l.Contains("configured:"));
@@ -200,18 +177,18 @@ namespace NorviZo.Tests
                 {
                     NewTrackBar eq1 = F<NewTrackBar>(p, "tbEQ1");
                     eq1.Value = 7;
-                    PressWithFile(p, "btnSaveMould", path);
+                    MainWindow.PressWithFile(p, "btnSaveMould", path);
                     Assert.Equal(232, new FileInfo(path).Length);
                     eq1.Value = -3;
-                    PressWithFile(p, "btnLoadMould", path);
+                    MainWindow.PressWithFile(p, "btnLoadMould", path);
                     Assert.Equal(7, eq1.Value);
 
                     File.WriteAllBytes(bad, new byte[100]);
                     eq1.Value = -3;
-                    PressWithFile(p, "btnLoadMould", bad);
+                    MainWindow.PressWithFile(p, "btnLoadMould", bad);
                     Assert.True(Ui.WaitFor(() => dialogs.Has("模版错误！")));
                     Assert.Equal(-3, eq1.Value);
-                    PressWithFile(p, "btnLoadMould", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template", "默认模式_103.lfc"));
+                    MainWindow.PressWithFile(p, "btnLoadMould", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template", "默认模式_103.lfc"));
                     Assert.True(Ui.WaitFor(() => dialogs.Has("模板版本不匹配！")));
                     Assert.Equal(-3, eq1.Value);
                     Assert.Equal(0, Configured(d));
@@ -305,9 +282,9 @@ namespace NorviZo.Tests
         {
             WithPanel((p, d, dialogs) =>
             {
-                MainWindow.Assert(Ui.WaitFor(() => Meter(p, "ucSideVolume1") == "-60.0"), "input 1 energy: " + Meter(p, "ucSideVolume1"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(p, "ucSideVolume1") == "-60.0"), "input 1 energy: " + MainWindow.Meter(p, "ucSideVolume1"));
                 F<ComboBox>(p, "cb_QueryType").SelectedIndex = 1;
-                MainWindow.Assert(Ui.WaitFor(() => Meter(p, "ucSideVolume1") == "N/A"), "input 1 SNR");
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(p, "ucSideVolume1") == "N/A"), "input 1 SNR");
                 Assert.Equal("Input1(主)", F<Label>(p, "lbside_Mic1").Text);
                 Assert.Equal("Input2(副)", F<Label>(p, "lbside_Mic2").Text);
 
@@ -321,12 +298,12 @@ namespace NorviZo.Tests
                 up.Invoke(sw, new object[] { m });
                 Assert.Equal("录播IN", F<Label>(p, "lbSwitch1").Text);
                 Assert.False(F<UCSideVolume>(p, "ucSideVolume11").Visible);
-                MainWindow.Assert(Ui.WaitFor(() => Meter(p, "ucSideVolume7") == "-45.0"), "line out 1: " + Meter(p, "ucSideVolume7"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(p, "ucSideVolume7") == "-45.0"), "line out 1: " + MainWindow.Meter(p, "ucSideVolume7"));
                 down.Invoke(sw, new object[] { m });
                 up.Invoke(sw, new object[] { m });
                 Assert.Equal("USB1-电脑L", F<Label>(p, "lbSwitch1").Text);
                 Assert.True(F<UCSideVolume>(p, "ucSideVolume11").Visible);
-                MainWindow.Assert(Ui.WaitFor(() => Meter(p, "ucSideVolume7") == "N/A"), "USB1 L: " + Meter(p, "ucSideVolume7"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(p, "ucSideVolume7") == "N/A"), "USB1 L: " + MainWindow.Meter(p, "ucSideVolume7"));
             });
         }
     }

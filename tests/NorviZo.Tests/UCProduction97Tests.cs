@@ -69,43 +69,11 @@ namespace NorviZo.Tests
         }
 
         /// <summary>
-        /// Clicks the button and answers the file dialog it opens with the path, as the user
-        /// would type the name and press Open/Save.
-        /// </summary>
-        private static void ClickWithFile(Control panel, string button, string path)
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    ComboBox name = Dialogs.AllControls(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                    Button ok = Dialogs.AllControls(f).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
-                    if (name == null || ok == null) continue;
-                    timer.Stop();
-                    name.Text = path;
-                    ok.PerformClick();
-                }
-            };
-            timer.Start();
-            try { Click(panel, button); } finally { timer.Stop(); timer.Dispose(); }
-        }
-
-        /// <summary>
         /// True once the device stand-in has logged the text (its log arrives through a pipe).
         /// </summary>
         private static bool Logged(DeviceProcess d, string text)
         {
             return Ui.WaitFor(() => d.LogHas(text), 3000);
-        }
-
-        /// <summary>
-        /// The reading a level meter shows.
-        /// </summary>
-        private static string Meter(Control panel, string meter)
-        {
-            UCNewVolume m = Ui.Field<UCNewVolume>(panel, meter);
-            return ((Label)typeof(UCSideVolume).GetField("lbVolume", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m)).Text;
         }
 
         [Fact]
@@ -155,12 +123,12 @@ namespace NorviZo.Tests
             {
                 NewTrackBar volume = Ui.Field<NewTrackBar>(panel, "tbInputVolume");
                 volume.Value = 3;
-                ClickWithFile(panel, "btnSaveMould", path);
+                MainWindow.PressWithFile(panel, "btnSaveMould", path);
                 byte[] saved = File.ReadAllBytes(path);
                 Assert.Equal(new byte[] { 0xF0, 0xAA, 232, 0x03, 43, Version, 15 }, saved.Take(7));
 
                 volume.Value = -12;
-                ClickWithFile(panel, "btnLoadMould", path);
+                MainWindow.PressWithFile(panel, "btnLoadMould", path);
                 Assert.Equal(3, volume.Value);
                 Assert.Empty(dialogs.Seen.Where(s => !s.Contains("查询成功！")));
             });
@@ -205,9 +173,9 @@ namespace NorviZo.Tests
             {
                 NewTrackBar volume = Ui.Field<NewTrackBar>(panel, "tbInputVolume");
                 volume.Value = 3;
-                ClickWithFile(panel, "btnLoadMould", Path.GetFullPath(Path.Combine("template", "默认模式_5.lfc")));
+                MainWindow.PressWithFile(panel, "btnLoadMould", Path.GetFullPath(Path.Combine("template", "默认模式_5.lfc")));
                 Assert.True(dialogs.Has("模板版本不匹配！"));
-                ClickWithFile(panel, "btnLoadMould", shortFile);
+                MainWindow.PressWithFile(panel, "btnLoadMould", shortFile);
                 Assert.True(dialogs.Has("模版错误！"));
                 Environment.CurrentDirectory = Path.GetTempPath();
                 ClickAndWait(panel, "btnRecoverMould", dialogs, "默认模式不存在！");
@@ -235,10 +203,10 @@ namespace NorviZo.Tests
             {
                 TabControl tabs = Ui.Field<TabControl>(panel, "tabControlPara");
                 tabs.SelectedTab = Ui.Field<TabPage>(panel, "tpEnergy");
-                MainWindow.Assert(Ui.WaitFor(() => Meter(panel, "ucNewVolume1") == "-60.0"), "input meter shows " + Meter(panel, "ucNewVolume1"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(panel, "ucNewVolume1") == "-60.0"), "input meter shows " + MainWindow.Meter(panel, "ucNewVolume1"));
                 tabs.SelectedIndex = 0;
                 Assert.Equal("开始检测", Text(panel, "btnStartEnergy"));
-                Assert.Equal("N/A", Meter(panel, "ucNewVolume1"));
+                Assert.Equal("N/A", MainWindow.Meter(panel, "ucNewVolume1"));
             });
         }
     }

@@ -96,37 +96,6 @@ namespace NorviZo.Tests
             }
         }
 
-        /// <summary>
-        /// Clicks the button and answers the file dialog it opens with the path, as the user
-        /// would type the name and press Open/Save.
-        /// </summary>
-        private static void ClickWithFile(Control panel, string button, string path)
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    ComboBox name = Dialogs.AllControls(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                    Button ok = Dialogs.AllControls(f).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
-                    if (name == null || ok == null) continue;
-                    timer.Stop();
-                    name.Text = path;
-                    ok.PerformClick();
-                }
-            };
-            timer.Start();
-            try { Ui.Field<Button>(panel, button).PerformClick(); } finally { timer.Stop(); timer.Dispose(); }
-        }
-
-        /// <summary>
-        /// The reading a side level meter shows.
-        /// </summary>
-        private static string Meter(Control panel, string meter)
-        {
-            return Ui.Field<Label>(Ui.Field<UCSideVolume>(panel, meter), "lbVolume").Text;
-        }
-
         [Fact]
         public void Query_ShowsTheDevice()
         {
@@ -196,11 +165,11 @@ namespace NorviZo.Tests
                 Ui.Field<Button>(panel, "btnSaveMould").Visible = true;
                 Ui.Field<Button>(panel, "btnLoadMould").Visible = true;
                 ClickPower(panel);
-                ClickWithFile(panel, "btnSaveMould", path);
+                MainWindow.PressWithFile(panel, "btnSaveMould", path);
                 Assert.Equal(new byte[] { 0xF0, 0xAA, 232, 0x03, 43, Version, 8, 8, 8, 8, 8, 8, 0, 0x3F }, File.ReadAllBytes(path).Take(14));
 
                 ClickPower(panel);
-                ClickWithFile(panel, "btnLoadMould", path);
+                MainWindow.PressWithFile(panel, "btnLoadMould", path);
                 Assert.Equal(Enumerable.Repeat(true, 6), Power(panel));
                 Assert.Equal(new[] { ": 查询成功！" }, dialogs.Seen);
             });
@@ -265,11 +234,11 @@ namespace NorviZo.Tests
         {
             WithPanel((panel, d, dialogs) =>
             {
-                MainWindow.Assert(Ui.WaitFor(() => Meter(panel, "ucSideVolume1") == "-60.0"), "input 1 shows " + Meter(panel, "ucSideVolume1"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(panel, "ucSideVolume1") == "-60.0"), "input 1 shows " + MainWindow.Meter(panel, "ucSideVolume1"));
                 Assert.Equal("Input1(主)", Text(panel, "lbside_Mic1"));
                 OtherPcConfigures(d, frame => frame[6] = 18);
-                MainWindow.Assert(Ui.WaitFor(() => Meter(panel, "ucSideVolume1") == "-50.0"), "input 1 shows " + Meter(panel, "ucSideVolume1"));
-                Assert.Equal("-60.0", Meter(panel, "ucSideVolume2"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(panel, "ucSideVolume1") == "-50.0"), "input 1 shows " + MainWindow.Meter(panel, "ucSideVolume1"));
+                Assert.Equal("-60.0", MainWindow.Meter(panel, "ucSideVolume2"));
             });
         }
 
@@ -291,7 +260,7 @@ namespace NorviZo.Tests
                     byte[] bad = c.Item1 < 0 ? template.Take(231).ToArray() : (byte[])template.Clone();
                     if (c.Item1 >= 0) bad[c.Item1]++;
                     File.WriteAllBytes(path, bad);
-                    ClickWithFile(panel, "btnLoadMould", path);
+                    MainWindow.PressWithFile(panel, "btnLoadMould", path);
                     MainWindow.Assert(Ui.WaitFor(() => dialogs.Has(c.Item2)), "no " + c.Item2);
                     Assert.Equal(Enumerable.Repeat(false, 6), Power(panel));
                 }

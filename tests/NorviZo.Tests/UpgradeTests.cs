@@ -53,26 +53,6 @@ namespace NorviZo.Tests
         }
 
         /// <summary>
-        /// Presses the panel's file button and answers the open dialog with path, or cancels it (null).
-        /// </summary>
-        private static void PickFile(Control panel, string path)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (dialog == null) return;
-                timer.Stop();
-                if (path != null)
-                    Dialogs.AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                Dialogs.AllControls(dialog).OfType<Button>().First(b => b.Text == (path != null ? "Open" : "Cancel")).PerformClick();
-            };
-            timer.Start();
-            Ui.Field<Button>(panel, "btnFileName").PerformClick();
-            timer.Dispose();
-        }
-
-        /// <summary>
         /// Connects and waits for the panel's first query, which holds its buttons until answered.
         /// </summary>
         private static UCConfigure Connect(NewMainForm form, Dialogs dialogs, string lanAddress = null, string serialPort = null)
@@ -149,7 +129,7 @@ namespace NorviZo.Tests
                 try
                 {
                     UCConfigure panel = Connect(form, dialogs, lanAddress: "127.0.0.1:" + link.Port);
-                    PickFile(panel, path);
+                    MainWindow.PressWithFile(panel, "btnFileName", path);
                     StartUpgrade(panel);
 
                     Assert.True(MessageFormShown(panel));
@@ -176,7 +156,7 @@ namespace NorviZo.Tests
                 try
                 {
                     UCConfigure panel = Connect(form, dialogs, serialPort: d.PcPty);
-                    PickFile(panel, path);
+                    MainWindow.PressWithFile(panel, "btnFileName", path);
                     StartUpgrade(panel);
 
                     Assert.True(MessageFormShown(panel));
@@ -214,7 +194,7 @@ namespace NorviZo.Tests
                     UCConfigure panel = Connect(form, dialogs, lanAddress: "127.0.0.1:" + d.UdpPort);
                     foreach (var c in cases)
                     {
-                        PickFile(panel, c.Item1);
+                        MainWindow.PressWithFile(panel, "btnFileName", c.Item1);
                         StartUpgrade(panel);
                         Assert.True(Ui.WaitFor(() => dialogs.Has(c.Item2)), c.Item2);
                     }
