@@ -17,8 +17,6 @@ namespace NorviZo
 
         public event Action<byte[]> DataReceived;
 
-        public string PortName { get { return _port.PortName; } }
-
         public Uart(string portName, int baudRate)
         {
             _port = new SerialPort(portName, baudRate, Parity.None, 8, StopBits.One);
