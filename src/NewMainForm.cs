@@ -33,6 +33,7 @@ namespace NorviZo
         private DeviceInfo _curDevice;
         private string _serialPortName;
         private bool _waitFirstReply = false;
+        private bool _tabsShown = false;
         private System.Windows.Forms.Timer _replyTimer;
 
         public const int DefaultLanPort = 65000;
@@ -213,13 +214,13 @@ namespace NorviZo
                     continue;
                 }
                 if (datas.Length >= 4)
-                    HandFrame(datas);
+                    OnUiThread(() => FrameOnUiThread(datas));
             }
         }
 
         /// <summary>
-        /// Serial bytes: text lines while upgrading, otherwise frames "F0 AA len ..." or
-        /// "C0 AA len ..." whose byte 2 is the whole length.
+        /// Serial bytes: text lines while upgrading, otherwise frames "F0 AA len ..." whose byte 2
+        /// is the whole length.
         /// </summary>
         private void SerialDataReceived(byte[] data)
         {
@@ -241,7 +242,7 @@ namespace NorviZo
                 {
                     while (_serialBuffer.Count >= 3)
                     {
-                        if ((_serialBuffer[0] != 0xF0 && _serialBuffer[0] != 0xC0) || _serialBuffer[1] != 0xAA || _serialBuffer[2] < 4)
+                        if (_serialBuffer[0] != 0xF0 || _serialBuffer[1] != 0xAA || _serialBuffer[2] < 4)
                         {
                             _serialBuffer.RemoveAt(0);
                             continue;
@@ -256,17 +257,20 @@ namespace NorviZo
             foreach (byte[] line in lines)
             {
                 UpdatePara panel = _panel;
-                if (panel != null) BeginInvoke(new Action(() => panel.UpgradeRecv(line)));
+                if (panel != null) OnUiThread(() => panel.UpgradeRecv(line));
             }
             foreach (byte[] frame in frames)
-                HandFrame(frame);
+                OnUiThread(() => FrameOnUiThread(frame));
         }
 
-        private void HandFrame(byte[] frame)
+        /// <summary>
+        /// Runs the action on the window's thread; nothing when the window is gone.
+        /// </summary>
+        private void OnUiThread(Action action)
         {
             try
             {
-                BeginInvoke(new Action(() => FrameOnUiThread(frame)));
+                BeginInvoke(action);
             }
             catch (InvalidOperationException)
             {
@@ -288,7 +292,11 @@ namespace NorviZo
             if (_panel != null)
             {
                 _panel.UpdateData(frame, (ushort)frame.Length);
-                if (_panelControl != null) ShowSelectedTabs(_panelControl);
+                if (_panelControl != null && !_tabsShown)
+                {
+                    _tabsShown = true;
+                    ShowSelectedTabs(_panelControl);
+                }
             }
         }
         #endregion
@@ -296,18 +304,20 @@ namespace NorviZo
         #region 面板
         /// <summary>
         /// Version byte 100 or more: the 97 family; below: the plain family. Configure or
-        /// production as the user picked. The device's ID (bytes 124-155) names its node.
+        /// production as the user picked. The device is known by the IP of its reply (bytes
+        /// 156-159), whichever link reached it; its ID (bytes 124-155) names its node.
         /// </summary>
         private void OpenPanel(byte[] frame)
         {
             int version = frame[5];
-            DeviceInfo info = FindOrAddDevice();
+            DeviceInfo info = FindOrAddDevice(frame.Length >= 160 ? frame[156] + "." + frame[157] + "." + frame[158] + "." + frame[159] : "");
             info.Version = version;
             _curDevice = info;
             SetDeviceInfo_ID(frame.Length >= 156 ? System.Text.Encoding.Default.GetString(frame, 124, 32).Split('\0')[0] : "");
             Control panel = CreatePanel(version >= 100, rbProduction.Checked, info);
             _panelControl = panel;
             _panel = (UpdatePara)panel;
+            _tabsShown = false;
             panel.Dock = DockStyle.Fill;
             panelMain.Controls.Add(panel);
             treeDevices.SelectedNode = info.DevNode;
@@ -316,7 +326,7 @@ namespace NorviZo
         /// <summary>
         /// The panels remove the selected tab page when they load; under Mono the page that takes
         /// its place stays hidden until another one is selected, so the tab control selects it
-        /// again once the panel has handled a reply.
+        /// again once the panel has handled its first reply.
         /// </summary>
         private static void ShowSelectedTabs(Control parent)
         {
@@ -343,18 +353,15 @@ namespace NorviZo
             return production ? (Control)new TELVIVAN.UCProduction(info) : new TELVIVAN.UCConfigure(info);
         }
 
-        private DeviceInfo FindOrAddDevice()
+        private DeviceInfo FindOrAddDevice(string address)
         {
-            string address = _communicationMode == CommunicatonMode.Lan ? _devEndPoint.Address.ToString() : _serialPortName;
-            int port = _communicationMode == CommunicatonMode.Lan ? _devEndPoint.Port : 0;
             foreach (DeviceInfo d in _devices)
             {
-                if (d.DevIP == address && d.MyPort == port) return d;
+                if (d.DevIP == address) return d;
             }
             DeviceInfo info = new DeviceInfo();
             info.DevIP = address;
             info.DevID = "";
-            info.MyPort = port;
             info.DevNode = new TreeNode(address);
             info.DevNode.Tag = info;
             treeDevices.Nodes.Add(info.DevNode);
@@ -428,7 +435,7 @@ namespace NorviZo
         {
             if (_curDevice == null) return;
             _curDevice.DevID = newId;
-            _curDevice.DevNode.Text = newId + " (" + _curDevice.DevIP + (_curDevice.MyPort != 0 ? ":" + _curDevice.MyPort : "") + ")";
+            _curDevice.DevNode.Text = newId + " (" + _curDevice.DevIP + ")";
         }
 
         /// <summary>

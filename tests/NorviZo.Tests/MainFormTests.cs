@@ -67,7 +67,7 @@ namespace NorviZo.Tests
                 WithForm((form, dialogs) =>
                 {
                     ShowsDevice(MainWindow.ConnectPanel<UCConfigure>(form, lanAddress: Lan(d)));
-                    Assert.Equal(new[] { "DeviceSim (" + Lan(d) + ")" }, Ui.Field<TreeView>(form, "treeDevices").Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(new[] { "DeviceSim (127.0.0.1)" }, Ui.Field<TreeView>(form, "treeDevices").Nodes.Cast<TreeNode>().Select(n => n.Text));
                 });
         }
 
@@ -82,11 +82,29 @@ namespace NorviZo.Tests
                 }, "127.0.0.1", d.UdpPort.ToString());
         }
 
+        /// <summary>
+        /// The device is known by the IP in its reply: reached by serial, then LAN, then serial
+        /// again, it is one device, and its own ID and IP pass the checks on every link.
+        /// </summary>
         [Fact]
-        public void ConnectOverSerialPty_ShowsTheQueriedParameters()
+        public void OneDeviceOverSerialAndLan_IsOneKnownDevice()
         {
             using (DeviceProcess d = DeviceProcess.Start(5, serial: true))
-                WithForm((form, dialogs) => ShowsDevice(MainWindow.ConnectPanel<UCConfigure>(form, serialPort: d.PcPty)));
+                WithForm((form, dialogs) =>
+                {
+                    ShowsDevice(MainWindow.ConnectPanel<UCConfigure>(form, serialPort: d.PcPty));
+                    foreach (string id in new[] { "DeviceSim", "OverSerial" })
+                    {
+                        UCConfigure panel = id == "DeviceSim" ? MainWindow.ConnectPanel<UCConfigure>(form, lanAddress: Lan(d))
+                            : MainWindow.ConnectPanel<UCConfigure>(form, serialPort: d.PcPty);
+                        ShowsDevice(panel);
+                        Ui.Field<TextBox>(panel, "tbDeviceID").Text = id;
+                        ClickAndSee(panel, "btnConfigure", dialogs, "参数配置成功！");
+                        Assert.True(Ui.WaitFor(() => d.LogHas("configured: ID \"" + id + "\"")));
+                    }
+                    Assert.False(dialogs.Has("重复"));
+                    Assert.Equal(new[] { "OverSerial (127.0.0.1)" }, Ui.Field<TreeView>(form, "treeDevices").Nodes.Cast<TreeNode>().Select(n => n.Text));
+                });
         }
 
         [Fact]
@@ -170,7 +188,7 @@ namespace NorviZo.Tests
 
                     Ui.Field<TextBox>(panel, "tbDeviceID").Text = "RoomC";
                     ClickAndSee(panel, "btnConfigure", dialogs, "参数配置成功！");
-                    Assert.Equal(new[] { "DeviceSim (" + Lan(a) + ")", "RoomC (" + Lan(b) + ")" },
+                    Assert.Equal(new[] { "DeviceSim (127.0.0.1)", "RoomC (10.0.0.2)" },
                         Ui.Field<TreeView>(form, "treeDevices").Nodes.Cast<TreeNode>().Select(n => n.Text));
                     Assert.True(b.LogHas("configured: ID \"RoomC\", IP 10.0.0.2"));
                 });
