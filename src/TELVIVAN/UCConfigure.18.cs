@@ -69,13 +69,6 @@ namespace NorviZo.TELVIVAN
         /// </summary>
         private delegate void UpgradeDeviceDeleg_Lan();
 
-        /// <summary>
-        /// Index into this array by position: 0 software info, 1 prompt, 2 template load error, 3
-        /// restore system parameters, 4 upgrade. Inserting or reordering entries shifts every later
-        /// title.
-        /// </summary>
-        public static string[] dialogTitles = new string[] { "软件信息", "提示", "载入模版错误", "恢复系统参数","升级" };
-
         #endregion
 
     }

@@ -14,9 +14,9 @@ namespace NorviZo.TELVIVAN
         /// </summary>
         public static bool IsWorking = false;
         /// <summary>
-        /// Titles of the windows that KillAllMessageBox searches for and closes.
+        /// Dialog captions selected by index, so keep the order and append new captions at the end.
         /// </summary>
-        public static string[] titles = { "播放", "设备播放错误", "Warning", "Volume Play Device" };
+        public static string[] titles = { "软件信息", "提示", "载入模版错误", "恢复系统参数", "升级" };
 
         private delegate void FinishReverbDeleg(float Reverberation);
         private delegate int GetPlaySoundCardDleg();

@@ -18,8 +18,6 @@ namespace NorviZo.TELVIVAN
 
 		private const int unitType = 43;
 
-		private const int timeNum = 20;
-
 		[DllImport("user32.dll", EntryPoint = "FindWindow", CharSet = CharSet.Auto)]
 		private static extern IntPtr FindWindow(IntPtr hwnd, string title);
 

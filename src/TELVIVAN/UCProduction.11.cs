@@ -211,9 +211,9 @@ namespace NorviZo.TELVIVAN
             System.Diagnostics.Process[] myProcesses = System.Diagnostics.Process.GetProcesses();
             foreach (System.Diagnostics.Process myProcess in myProcesses)
             {
-                // System and Idle are skipped. Every other process is attempted, and any that deny
-                // access are swallowed by the catch.
-                if (myProcess.ProcessName == "System" || myProcess.ProcessName == "Idle")
+                // A process name cannot equal both strings at once, so this never skips. Every
+                // process is attempted, and any that deny access are swallowed by the catch.
+                if (myProcess.ProcessName == "System" && myProcess.ProcessName == "Idle")
                 {
                     continue;
                 }

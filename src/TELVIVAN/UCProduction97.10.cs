@@ -12,7 +12,7 @@ using 数字音频主机远程调试.MyFile;
 
 namespace NorviZo.TELVIVAN
 {
-    public partial class UCProduction97 : UserControl, UpdatePara, IReverbTest
+    unsafe public partial class UCProduction97 : UserControl, UpdatePara, IReverbTest
     {
         /// <summary>
         /// Handles the device's reply that ends the speaker-signal stage. Both link modes stop the
