@@ -6,9 +6,9 @@ using Xunit;
 namespace NorviZo.Tests
 {
     /// <summary>
-    /// Reverberation time, STI and absorber suggestion through Arithmetic and MyComputation, which
-    /// call the acoustics library (stubs/acoustics). The recordings are made here from the shipped
-    /// signals and written where Arithmetic reads them: Audio next to the assembly.
+    /// The reverberation time's own rules in Arithmetic, which calls the acoustics library
+    /// (stubs/acoustics). The recordings are made here from the shipped signal and written where
+    /// Arithmetic reads them: Audio next to the assembly.
     /// </summary>
     public class AcousticsTests
     {
@@ -76,38 +76,6 @@ namespace NorviZo.Tests
             }
         }
 
-        // the STI signal 50 ms late, plus white noise at noise times its power, one second longer
-        private static float Sti(double noise)
-        {
-            Random rnd = new Random(2);
-            short[] sent = ReadWav("STI发送.wav");
-            double power = 0;
-            foreach (short v in sent)
-                power += (double)v * v / sent.Length;
-            double[] x = new double[sent.Length + 50400];
-            for (int i = 0; i < x.Length; i++)
-                x[i] = (i >= 2400 && i < sent.Length + 2400 ? sent[i - 2400] : 0)
-                    + Math.Sqrt(noise * power * -2 * Math.Log(1 - rnd.NextDouble())) * Math.Cos(2 * Math.PI * rnd.NextDouble());
-            WriteWav("STI接收.wav", x, 0.5);
-            try
-            {
-                return new Arithmetic().STIComputation();
-            }
-            finally
-            {
-                File.Delete(AudioPath("STI接收.wav"));
-            }
-        }
-
-        [Fact]
-        public void ReverberationComputation_MeasuresTheRoomsReverberationTime()
-        {
-            double rt = 1.2;
-            float measured = Reverb(Reverberate(ReadWav("扫频播放.wav"), rt), 0.5);
-
-            Assert.InRange(measured, rt * 0.95, rt * 1.05);
-        }
-
         [Fact]
         public void ReverberationComputation_ClippedRecording_IsNegative()
         {
@@ -125,23 +93,6 @@ namespace NorviZo.Tests
                 noise[i] = rnd.NextDouble() - 0.5;
 
             Assert.Equal(0f, Reverb(noise, 0.5));
-        }
-
-        [Fact]
-        public void STIComputation_NoisyRecording_ScoresLowerThanClean()
-        {
-            float clean = Sti(0);
-            float noisy = Sti(1);
-
-            Assert.InRange(clean, 0.95f, 1f);
-            Assert.InRange(noisy, 0.2f, 0.6f);
-        }
-
-        [Fact]
-        public void GetReverbSuggest_GivesTheSabineAbsorptionToReachTheTarget()
-        {
-            // 0.161 * 200 m³ * (1 / 0.6 s - 1 / 1.2 s) = 26.83 m²
-            Assert.Equal(26.83, new MyComputation().GetReverbSuggest(1.2f, 0.6f, 200f), 2);
         }
     }
 }

@@ -3,9 +3,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using ControlExs.ControlExs.QQControls.NewTrackBar;
+using NorviZo.MyFile;
 
 namespace NorviZo.Tests
 {
@@ -17,6 +21,7 @@ namespace NorviZo.Tests
     {
         public int UdpPort;
         public string PcPty;
+        private string _devPty;
         public readonly List<string> Log = new List<string>();
         private Process _sim, _socat;
 
@@ -30,6 +35,7 @@ namespace NorviZo.Tests
             {
                 string stem = Path.Combine(Path.GetTempPath(), "norvizo-" + Guid.NewGuid().ToString("N").Substring(0, 8));
                 d.PcPty = stem + "-pc";
+                d._devPty = stem + "-dev";
                 d._socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + stem + "-dev pty,raw,echo=0,link=" + d.PcPty) { UseShellExecute = false });
                 for (int i = 0; i < 50 && !(File.Exists(stem + "-dev") && File.Exists(d.PcPty)); i++) Thread.Sleep(100);
                 args += " --serial " + stem + "-dev";
@@ -55,6 +61,40 @@ namespace NorviZo.Tests
             return d;
         }
 
+        /// <summary>
+        /// Another PC on the LAN reads the device's parameters, changes them and configures them
+        /// back, as a second copy of the program would.
+        /// </summary>
+        public void OtherPcConfigures(Action<byte[]> change)
+        {
+            using (UdpClient other = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                other.Client.ReceiveTimeout = 2000;
+                IPEndPoint device = new IPEndPoint(IPAddress.Loopback, UdpPort);
+                other.Send(new byte[] { 0xF0, 0xAA, 0x04, 0x01 }, 4, device);
+                byte[] frame = other.Receive(ref device);
+                frame[3] = 0x03;
+                change(frame);
+                BitConverter.GetBytes(new CRCCheck().usCRC16(frame, 230)).CopyTo(frame, 230);
+                other.Send(frame, frame.Length, device);
+                other.Receive(ref device);
+            }
+        }
+
+        /// <summary>
+        /// Makes the stand-in a device other than a new one (ID "Other", IP 10.0.0.2), as another
+        /// PC would configure it.
+        /// </summary>
+        public void BecomeOtherDevice()
+        {
+            OtherPcConfigures(frame =>
+            {
+                Array.Clear(frame, 124, 32);
+                System.Text.Encoding.ASCII.GetBytes("Other").CopyTo(frame, 124);
+                new byte[] { 10, 0, 0, 2 }.CopyTo(frame, 156);
+            });
+        }
+
         public bool LogHas(string text)
         {
             lock (Log) return Log.Any(l => l.Contains(text));
@@ -66,6 +106,12 @@ namespace NorviZo.Tests
             {
                 if (p == null) continue;
                 try { p.Kill(); p.WaitForExit(2000); } catch { }
+            }
+            // socat, killed, leaves its pty links behind.
+            if (PcPty != null)
+            {
+                File.Delete(PcPty);
+                File.Delete(_devPty);
             }
         }
     }
@@ -162,6 +208,115 @@ namespace NorviZo.Tests
             Connect(form, lanAddress, serialPort, production);
             Assert(Ui.WaitFor(() => form.Update is T), "panel " + typeof(T).Name + " did not open");
             return (T)form.Update;
+        }
+
+        /// <summary>
+        /// Opens the main window, connects (LAN, or serial when asked) to a device stand-in of the
+        /// version, which listens on both, waits for the panel's own first query and runs the job;
+        /// closes everything afterwards.
+        /// </summary>
+        public static void WithPanel<T>(int version, Action<T, DeviceProcess, Dialogs> job, bool serial = false, bool production = false) where T : Control
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            using (DeviceProcess d = DeviceProcess.Start(version, serial: true))
+            using (Dialogs dialogs = new Dialogs())
+            {
+                NewMainForm form = Open();
+                try
+                {
+                    job(OpenPanel<T>(form, d, dialogs, serial, production), d, dialogs);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Connects and waits until the panel has answered its own first query.
+        /// </summary>
+        public static T OpenPanel<T>(NewMainForm form, DeviceProcess d, Dialogs dialogs, bool serial, bool production = false) where T : Control
+        {
+            int seen = dialogs.Seen.Count(s => s.Contains("查询成功！"));
+            T panel = serial ? ConnectPanel<T>(form, serialPort: d.PcPty, production: production)
+                : ConnectPanel<T>(form, lanAddress: "127.0.0.1:" + d.UdpPort, production: production);
+            Assert(Ui.WaitFor(() => dialogs.Seen.Count(s => s.Contains("查询成功！")) > seen && Ui.Field<Button>(panel, "btnQuery").Enabled), "no first query");
+            return panel;
+        }
+
+        /// <summary>
+        /// Brings the button's tab to the front, presses it and waits until a dialog with the text
+        /// has been answered.
+        /// </summary>
+        public static void Press(Control panel, Dialogs dialogs, string button, string text, int timeoutMs = 10000)
+        {
+            int seen = dialogs.Seen.Count;
+            Button b = Ui.Field<Button>(panel, button);
+            for (Control c = b; c != null; c = c.Parent)
+            {
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            b.PerformClick();
+            Assert(Ui.WaitFor(() => dialogs.Seen.Skip(seen).Any(s => s.Contains(text)), timeoutMs),
+                button + ": no \"" + text + "\"; seen: " + string.Join(" | ", dialogs.Seen));
+        }
+
+        public static string Text(Control panel, string field)
+        {
+            return Ui.Field<Control>(panel, field).Text;
+        }
+
+        /// <summary>
+        /// Saves a template with EQ1 at 7 and loads it back after an edit; a 100-byte file and
+        /// otherVersion (a template in template\ made for another version) are refused and leave
+        /// EQ1 as it is.
+        /// </summary>
+        public static void SaveAndLoadTemplate(Control p, Dialogs dialogs, string otherVersion)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "norvizo-" + Guid.NewGuid().ToString("N") + ".lfc");
+            string bad = path + ".bad.lfc";
+            try
+            {
+                NewTrackBar eq1 = Ui.Field<NewTrackBar>(p, "tbEQ1");
+                eq1.Value = 7;
+                PressWithFile(p, "btnSaveMould", path);
+                Xunit.Assert.Equal(232, new FileInfo(path).Length);
+                eq1.Value = -3;
+                PressWithFile(p, "btnLoadMould", path);
+                Xunit.Assert.Equal(7, eq1.Value);
+
+                File.WriteAllBytes(bad, new byte[100]);
+                eq1.Value = -3;
+                PressWithFile(p, "btnLoadMould", bad);
+                Assert(Ui.WaitFor(() => dialogs.Has("模版错误！")), "100 bytes loaded");
+                Xunit.Assert.Equal(-3, eq1.Value);
+                PressWithFile(p, "btnLoadMould", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template", otherVersion));
+                Assert(Ui.WaitFor(() => dialogs.Has("模板版本不匹配！")), otherVersion + " loaded");
+                Xunit.Assert.Equal(-3, eq1.Value);
+            }
+            finally
+            {
+                File.Delete(path);
+                File.Delete(bad);
+            }
+        }
+
+        /// <summary>
+        /// A user's click on phantom power 1 (its handler sets all six alike); returns the six.
+        /// </summary>
+        public static bool[] ClickPower(Control panel)
+        {
+            typeof(CheckBox).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ui.Field<CheckBox>(panel, "cbInputVolumePower"), new object[] { EventArgs.Empty });
+            return Power(panel);
+        }
+
+        public static bool[] Power(Control panel)
+        {
+            return new[] { "", "2", "3", "4", "5", "6" }.Select(n => Ui.Field<CheckBox>(panel, "cbInputVolumePower" + n).Checked).ToArray();
         }
 
         /// <summary>

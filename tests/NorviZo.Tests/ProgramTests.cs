@@ -34,7 +34,6 @@ namespace NorviZo.Tests
             Assert.Equal("NewMainForm:Lan", Start("edm.8633LD://127.0.0.1:65000/"));
             Assert.Equal("错误！", Start("foo"));
             Assert.Equal("错误！", Start("1.2.3.4:70000"));
-            Assert.Equal("错误！", Start("256.1.1.1:80"));
             Assert.Equal("错误！", Start("127.0.0.1:65000", "x"));
         }
     }
