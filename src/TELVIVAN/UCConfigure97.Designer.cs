@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace NorviZo.TELVIVAN
 {
     partial class UCConfigure97
@@ -28,13 +26,16 @@ namespace NorviZo.TELVIVAN
             this.tpAcceptanceTest = new System.Windows.Forms.TabPage();
             this.tpReverbTest = new System.Windows.Forms.TabPage();
             this.tpRemoteSpeak = new System.Windows.Forms.TabPage();
+            this.label1 = new System.Windows.Forms.Label();
             this.tbStyle = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
             this.tbSoftVersion = new System.Windows.Forms.TextBox();
             this.btnQuery = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnConfigure = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnLoadMould = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnSaveMould = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnRecoverMould = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
+            this.label3 = new System.Windows.Forms.Label();
             this.tbFileName = new System.Windows.Forms.TextBox();
             this.btnFileName = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnStartUpgrade = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
@@ -42,85 +43,106 @@ namespace NorviZo.TELVIVAN
             this.pbUpdate = new System.Windows.Forms.ProgressBar();
             this.lbUpdate = new System.Windows.Forms.Label();
             this.rtbupgrade = new System.Windows.Forms.RichTextBox();
+            this.label4 = new System.Windows.Forms.Label();
             this.tbDeviceID = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
             this.tbDeviceIP = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
             this.tbSubnetMask = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
             this.tbGateway = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
             this.tbPhysicalAddress = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
             this.tbInputVolume = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnInputVolumeDec = new System.Windows.Forms.Button();
             this.btnInputVolumeAdd = new System.Windows.Forms.Button();
             this.lbInputVolume = new System.Windows.Forms.Label();
             this.cbInputMute = new ControlExs.QQCheckBox();
             this.cbInputVolumePower = new ControlExs.QQCheckBox();
+            this.label10 = new System.Windows.Forms.Label();
             this.tbInputVolume2 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnInputVolume2Dec = new System.Windows.Forms.Button();
             this.btnInputVolume2Add = new System.Windows.Forms.Button();
             this.lbInputVolume2 = new System.Windows.Forms.Label();
             this.cbInputMute2 = new ControlExs.QQCheckBox();
             this.cbInputVolumePower2 = new ControlExs.QQCheckBox();
+            this.label11 = new System.Windows.Forms.Label();
             this.tbInputVolume3 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnInputVolume3Dec = new System.Windows.Forms.Button();
             this.btnInputVolume3Add = new System.Windows.Forms.Button();
             this.lbInputVolume3 = new System.Windows.Forms.Label();
             this.cbInputMute3 = new ControlExs.QQCheckBox();
             this.cbInputVolumePower3 = new ControlExs.QQCheckBox();
+            this.label12 = new System.Windows.Forms.Label();
             this.tbInputVolume4 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnInputVolume4Dec = new System.Windows.Forms.Button();
             this.btnInputVolume4Add = new System.Windows.Forms.Button();
             this.lbInputVolume4 = new System.Windows.Forms.Label();
             this.cbInputMute4 = new ControlExs.QQCheckBox();
             this.cbInputVolumePower4 = new ControlExs.QQCheckBox();
+            this.label13 = new System.Windows.Forms.Label();
             this.tbInputVolume5 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnInputVolume5Dec = new System.Windows.Forms.Button();
             this.btnInputVolume5Add = new System.Windows.Forms.Button();
             this.lbInputVolume5 = new System.Windows.Forms.Label();
             this.cbInputMute5 = new ControlExs.QQCheckBox();
             this.cbInputVolumePower5 = new ControlExs.QQCheckBox();
+            this.label14 = new System.Windows.Forms.Label();
             this.tbInputVolume6 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnInputVolume6Dec = new System.Windows.Forms.Button();
             this.btnInputVolume6Add = new System.Windows.Forms.Button();
             this.lbInputVolume6 = new System.Windows.Forms.Label();
             this.cbInputMute6 = new ControlExs.QQCheckBox();
             this.cbInputVolumePower6 = new ControlExs.QQCheckBox();
+            this.label15 = new System.Windows.Forms.Label();
             this.cbFiltering = new System.Windows.Forms.ComboBox();
+            this.label16 = new System.Windows.Forms.Label();
             this.tbLineInUSB1 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineInUSBDec1 = new System.Windows.Forms.Button();
             this.btnLineInUSBAdd1 = new System.Windows.Forms.Button();
             this.lbLineInUSB1 = new System.Windows.Forms.Label();
             this.cbLineInUSBMute1 = new ControlExs.QQCheckBox();
             this.cbAutoVADUSB1 = new ControlExs.QQCheckBox();
+            this.label17 = new System.Windows.Forms.Label();
             this.tbLineInUSB2 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineInUSBDec2 = new System.Windows.Forms.Button();
             this.btnLineInUSBAdd2 = new System.Windows.Forms.Button();
             this.lbLineInUSB2 = new System.Windows.Forms.Label();
             this.cbLineInUSBMute2 = new ControlExs.QQCheckBox();
             this.cbAutoVADUSB2 = new ControlExs.QQCheckBox();
+            this.label18 = new System.Windows.Forms.Label();
             this.tbLineIn1 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineIn1Dec = new System.Windows.Forms.Button();
             this.btnLineIn1Add = new System.Windows.Forms.Button();
             this.lbLineIn1 = new System.Windows.Forms.Label();
             this.cbLineInMute1 = new ControlExs.QQCheckBox();
             this.cbAutoVAD1 = new ControlExs.QQCheckBox();
+            this.label19 = new System.Windows.Forms.Label();
             this.tbLineIn2 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineIn2Dec = new System.Windows.Forms.Button();
             this.btnLineIn2Add = new System.Windows.Forms.Button();
             this.lbLineIn2 = new System.Windows.Forms.Label();
             this.cbLineInMute2 = new ControlExs.QQCheckBox();
             this.cbAutoVAD2 = new ControlExs.QQCheckBox();
+            this.label20 = new System.Windows.Forms.Label();
             this.tbLineIn61 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineInDec61 = new System.Windows.Forms.Button();
             this.btnLineInAdd61 = new System.Windows.Forms.Button();
             this.lbLineIn61 = new System.Windows.Forms.Label();
             this.cbLineInMute6 = new ControlExs.QQCheckBox();
             this.cbAutoVAD6 = new ControlExs.QQCheckBox();
+            this.label21 = new System.Windows.Forms.Label();
             this.tbLineIn62 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineInDec62 = new System.Windows.Forms.Button();
             this.btnLineInAdd62 = new System.Windows.Forms.Button();
             this.lbLineIn62 = new System.Windows.Forms.Label();
             this.cbEnabledUsbClipping = new ControlExs.QQCheckBox();
+            this.label22 = new System.Windows.Forms.Label();
             this.cbUsb_Decay_Max_Gain = new System.Windows.Forms.ComboBox();
+            this.label23 = new System.Windows.Forms.Label();
             this.cbUsb_Decay_Max_Target = new System.Windows.Forms.ComboBox();
+            this.label24 = new System.Windows.Forms.Label();
             this.tbLineOut1 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineOut1Dec = new System.Windows.Forms.Button();
             this.btnLineOut1Add = new System.Windows.Forms.Button();
@@ -131,8 +153,11 @@ namespace NorviZo.TELVIVAN
             this.btnLineOutClipping1Dec = new System.Windows.Forms.Button();
             this.btnLineOutClipping1Add = new System.Windows.Forms.Button();
             this.lbLineOutClipping1 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
             this.cbClippingOutput1 = new System.Windows.Forms.ComboBox();
+            this.label26 = new System.Windows.Forms.Label();
             this.cbClippingTime1 = new System.Windows.Forms.ComboBox();
+            this.label27 = new System.Windows.Forms.Label();
             this.tbLineOut2 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineOut2Dec = new System.Windows.Forms.Button();
             this.btnLineOut2Add = new System.Windows.Forms.Button();
@@ -143,8 +168,11 @@ namespace NorviZo.TELVIVAN
             this.btnLineOutClipping2Dec = new System.Windows.Forms.Button();
             this.btnLineOutClipping2Add = new System.Windows.Forms.Button();
             this.lbLineOutClipping2 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
             this.cbClippingOutput2 = new System.Windows.Forms.ComboBox();
+            this.label29 = new System.Windows.Forms.Label();
             this.cbClippingTime2 = new System.Windows.Forms.ComboBox();
+            this.label30 = new System.Windows.Forms.Label();
             this.tbLineOut3 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineOut3Dec = new System.Windows.Forms.Button();
             this.btnLineOut3Add = new System.Windows.Forms.Button();
@@ -155,35 +183,51 @@ namespace NorviZo.TELVIVAN
             this.btnLineOutClipping3Dec = new System.Windows.Forms.Button();
             this.btnLineOutClipping3Add = new System.Windows.Forms.Button();
             this.lbLineOutClipping3 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
             this.cbClippingOutput3 = new System.Windows.Forms.ComboBox();
+            this.label32 = new System.Windows.Forms.Label();
             this.cbClippingTime3 = new System.Windows.Forms.ComboBox();
+            this.label33 = new System.Windows.Forms.Label();
             this.tbLineOutUSB = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnLineOutUSBDec = new System.Windows.Forms.Button();
             this.btnLineOutUSBAdd = new System.Windows.Forms.Button();
             this.lbLineOutUSB = new System.Windows.Forms.Label();
             this.cbOutMuteUSB = new ControlExs.QQCheckBox();
             this.cbEnabledClippingUSB = new ControlExs.QQCheckBox();
+            this.label34 = new System.Windows.Forms.Label();
             this.cbOutPutToFar_Decay_Max_Gain = new System.Windows.Forms.ComboBox();
+            this.label35 = new System.Windows.Forms.Label();
             this.cbOutPutToFar_Decay_Max_Target = new System.Windows.Forms.ComboBox();
+            this.label36 = new System.Windows.Forms.Label();
             this.cbPanelControlSave = new System.Windows.Forms.ComboBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
             this.lbMix11 = new System.Windows.Forms.Label();
             this.lbMix12 = new System.Windows.Forms.Label();
             this.lbMix13 = new System.Windows.Forms.Label();
             this.lbMix14 = new System.Windows.Forms.Label();
             this.lbMix15 = new System.Windows.Forms.Label();
             this.lbMix16 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
             this.lbMix21 = new System.Windows.Forms.Label();
             this.lbMix22 = new System.Windows.Forms.Label();
             this.lbMix23 = new System.Windows.Forms.Label();
             this.lbMix24 = new System.Windows.Forms.Label();
             this.lbMix25 = new System.Windows.Forms.Label();
             this.lbMix26 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
             this.lbMix31 = new System.Windows.Forms.Label();
             this.lbMix32 = new System.Windows.Forms.Label();
             this.lbMix33 = new System.Windows.Forms.Label();
             this.lbMix34 = new System.Windows.Forms.Label();
             this.lbMix35 = new System.Windows.Forms.Label();
             this.lbMix36 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
             this.lbMix41 = new System.Windows.Forms.Label();
             this.lbMix42 = new System.Windows.Forms.Label();
             this.lbMix43 = new System.Windows.Forms.Label();
@@ -191,53 +235,88 @@ namespace NorviZo.TELVIVAN
             this.lbMix45 = new System.Windows.Forms.Label();
             this.lbMix46 = new System.Windows.Forms.Label();
             this.cbEnabledAEC = new ControlExs.QQCheckBox();
+            this.label47 = new System.Windows.Forms.Label();
             this.cbAecGradeParam = new System.Windows.Forms.ComboBox();
+            this.label48 = new System.Windows.Forms.Label();
             this.cbAec_conver = new System.Windows.Forms.ComboBox();
+            this.label49 = new System.Windows.Forms.Label();
             this.cbAECPara = new System.Windows.Forms.ComboBox();
+            this.label50 = new System.Windows.Forms.Label();
             this.cbDT = new System.Windows.Forms.ComboBox();
+            this.label51 = new System.Windows.Forms.Label();
             this.cbNLP = new System.Windows.Forms.ComboBox();
+            this.label52 = new System.Windows.Forms.Label();
             this.cbHowling = new System.Windows.Forms.ComboBox();
+            this.label53 = new System.Windows.Forms.Label();
             this.cbInputDenoising = new System.Windows.Forms.ComboBox();
             this.cbFramSwitch = new ControlExs.QQCheckBox();
+            this.label54 = new System.Windows.Forms.Label();
             this.cbRefThreshold = new System.Windows.Forms.ComboBox();
+            this.label55 = new System.Windows.Forms.Label();
             this.cbRefLastTime = new System.Windows.Forms.ComboBox();
             this.cbEnabledAttenuation = new ControlExs.QQCheckBox();
+            this.label56 = new System.Windows.Forms.Label();
             this.cbAttenuationDepth = new System.Windows.Forms.ComboBox();
+            this.label57 = new System.Windows.Forms.Label();
             this.cbThresholdRemote = new System.Windows.Forms.ComboBox();
+            this.label58 = new System.Windows.Forms.Label();
             this.tbTimeRemote = new System.Windows.Forms.TextBox();
+            this.label59 = new System.Windows.Forms.Label();
             this.cbThresholdMicIn = new System.Windows.Forms.ComboBox();
+            this.label60 = new System.Windows.Forms.Label();
             this.tbTimeMicIn = new System.Windows.Forms.TextBox();
+            this.label61 = new System.Windows.Forms.Label();
             this.cbAttenuationStartTime = new System.Windows.Forms.ComboBox();
+            this.label62 = new System.Windows.Forms.Label();
             this.cbAttenuationStopTime = new System.Windows.Forms.ComboBox();
             this.cbEvage = new ControlExs.QQCheckBox();
             this.cbAdaptionWireless = new ControlExs.QQCheckBox();
             this.cbLineInAdaption = new ControlExs.QQCheckBox();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
             this.cbThresholdInput = new System.Windows.Forms.ComboBox();
             this.cbDepthInput = new System.Windows.Forms.ComboBox();
             this.cbLevelInput = new System.Windows.Forms.ComboBox();
+            this.label67 = new System.Windows.Forms.Label();
             this.cbThresholdLineIn = new System.Windows.Forms.ComboBox();
             this.cbDepthLineIn = new System.Windows.Forms.ComboBox();
             this.cbLevelLineIn = new System.Windows.Forms.ComboBox();
+            this.label68 = new System.Windows.Forms.Label();
             this.cbThresholdWireless = new System.Windows.Forms.ComboBox();
             this.cbDepthWireless = new System.Windows.Forms.ComboBox();
             this.cbLevelWireless = new System.Windows.Forms.ComboBox();
+            this.label69 = new System.Windows.Forms.Label();
             this.cbCheckDeReverb = new System.Windows.Forms.ComboBox();
+            this.label70 = new System.Windows.Forms.Label();
             this.cbStartDeReverb = new System.Windows.Forms.ComboBox();
+            this.label71 = new System.Windows.Forms.Label();
             this.cbEndDeReverb = new System.Windows.Forms.ComboBox();
             this.cbInputAGCEnabled = new ControlExs.QQCheckBox();
+            this.label72 = new System.Windows.Forms.Label();
             this.cbTargetLevel = new System.Windows.Forms.ComboBox();
+            this.label73 = new System.Windows.Forms.Label();
             this.cbDecayTime = new System.Windows.Forms.ComboBox();
+            this.label74 = new System.Windows.Forms.Label();
             this.tbAGCGain = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
             this.btnDecAGCGain = new System.Windows.Forms.Button();
             this.btnAddAGCGain = new System.Windows.Forms.Button();
             this.lbAGCGain = new System.Windows.Forms.Label();
             this.cbAMOutput = new ControlExs.QQCheckBox();
+            this.label75 = new System.Windows.Forms.Label();
             this.cbAlgorithmSelect = new System.Windows.Forms.ComboBox();
+            this.label76 = new System.Windows.Forms.Label();
             this.cbStartTime = new System.Windows.Forms.ComboBox();
+            this.label77 = new System.Windows.Forms.Label();
             this.cbQuitTime = new System.Windows.Forms.ComboBox();
+            this.label78 = new System.Windows.Forms.Label();
             this.cbMixAudioNumber = new System.Windows.Forms.ComboBox();
+            this.label79 = new System.Windows.Forms.Label();
             this.cbAudioDeep = new System.Windows.Forms.ComboBox();
+            this.label80 = new System.Windows.Forms.Label();
             this.cbAudioThreshold = new System.Windows.Forms.ComboBox();
+            this.label81 = new System.Windows.Forms.Label();
             this.cbRefDelay = new System.Windows.Forms.ComboBox();
             this.cbEnabledEQ = new ControlExs.QQCheckBox();
             this.btnEQEligible = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
@@ -247,38 +326,56 @@ namespace NorviZo.TELVIVAN
             this.tlpEQ = new System.Windows.Forms.TableLayoutPanel();
             this.lbEQ1Value = new System.Windows.Forms.Label();
             this.tbEQ1 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label82 = new System.Windows.Forms.Label();
             this.lbEQ2Value = new System.Windows.Forms.Label();
             this.tbEQ2 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label83 = new System.Windows.Forms.Label();
             this.lbEQ3Value = new System.Windows.Forms.Label();
             this.tbEQ3 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label84 = new System.Windows.Forms.Label();
             this.lbEQ4Value = new System.Windows.Forms.Label();
             this.tbEQ4 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label85 = new System.Windows.Forms.Label();
             this.lbEQ5Value = new System.Windows.Forms.Label();
             this.tbEQ5 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label86 = new System.Windows.Forms.Label();
             this.lbEQ6Value = new System.Windows.Forms.Label();
             this.tbEQ6 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label87 = new System.Windows.Forms.Label();
             this.lbEQ7Value = new System.Windows.Forms.Label();
             this.tbEQ7 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label88 = new System.Windows.Forms.Label();
             this.lbEQ8Value = new System.Windows.Forms.Label();
             this.tbEQ8 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label89 = new System.Windows.Forms.Label();
             this.lbEQ9Value = new System.Windows.Forms.Label();
             this.tbEQ9 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label90 = new System.Windows.Forms.Label();
             this.lbEQ10Value = new System.Windows.Forms.Label();
             this.tbEQ10 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label91 = new System.Windows.Forms.Label();
             this.lbEQ11Value = new System.Windows.Forms.Label();
             this.tbEQ11 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label92 = new System.Windows.Forms.Label();
             this.lbEQ12Value = new System.Windows.Forms.Label();
             this.tbEQ12 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label93 = new System.Windows.Forms.Label();
             this.lbEQ13Value = new System.Windows.Forms.Label();
             this.tbEQ13 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label94 = new System.Windows.Forms.Label();
             this.lbEQ14Value = new System.Windows.Forms.Label();
             this.tbEQ14 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label95 = new System.Windows.Forms.Label();
             this.lbEQ15Value = new System.Windows.Forms.Label();
             this.tbEQ15 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label96 = new System.Windows.Forms.Label();
             this.lbEQ16Value = new System.Windows.Forms.Label();
             this.tbEQ16 = new ControlExs.ControlExs.QQControls.NewTrackBar.NewTrackBar();
+            this.label97 = new System.Windows.Forms.Label();
             this.btnStartEnergy = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
+            this.label98 = new System.Windows.Forms.Label();
             this.lbReverbTime = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
             this.ucNewVolume1 = new UCNewVolume();
             this.lbUsb1L = new System.Windows.Forms.Label();
             this.ucNewVolume2 = new UCNewVolume();
@@ -288,18 +385,32 @@ namespace NorviZo.TELVIVAN
             this.ucNewVolume4 = new UCNewVolume();
             this.lbUsb2R = new System.Windows.Forms.Label();
             this.ucNewVolume5 = new UCNewVolume();
+            this.label100 = new System.Windows.Forms.Label();
             this.ucNewVolume6 = new UCNewVolume();
+            this.label101 = new System.Windows.Forms.Label();
             this.ucNewVolume7 = new UCNewVolume();
             this.lbLineIn1_energy = new System.Windows.Forms.Label();
             this.ucNewVolume12 = new UCNewVolume();
+            this.label102 = new System.Windows.Forms.Label();
             this.ucNewVolume8 = new UCNewVolume();
+            this.label103 = new System.Windows.Forms.Label();
             this.ucNewVolume9 = new UCNewVolume();
+            this.label104 = new System.Windows.Forms.Label();
             this.ucNewVolume10 = new UCNewVolume();
+            this.label105 = new System.Windows.Forms.Label();
             this.ucNewVolume11 = new UCNewVolume();
+            this.label106 = new System.Windows.Forms.Label();
             this.tbAptRoomSize = new System.Windows.Forms.TextBox();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
             this.tbAptRoomLength = new System.Windows.Forms.TextBox();
+            this.label109 = new System.Windows.Forms.Label();
+            this.label110 = new System.Windows.Forms.Label();
             this.tbAptRoomWeight = new System.Windows.Forms.TextBox();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
             this.tbAptRoomHeight = new System.Windows.Forms.TextBox();
+            this.label113 = new System.Windows.Forms.Label();
             this.lbAptStatus = new System.Windows.Forms.Label();
             this.lbAptResult = new System.Windows.Forms.Label();
             this.lbAptPrompt = new System.Windows.Forms.Label();
@@ -313,19 +424,26 @@ namespace NorviZo.TELVIVAN
             this.btnAptTest = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.lbAptDetail = new System.Windows.Forms.Label();
             this.panelAptDetail = new System.Windows.Forms.Panel();
+            this.label114 = new System.Windows.Forms.Label();
             this.tbReverb = new System.Windows.Forms.TextBox();
             this.btnStartReverb = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.cbRemoteSpeakEnable = new ControlExs.QQCheckBox();
+            this.label115 = new System.Windows.Forms.Label();
             this.tbRemoteIp = new System.Windows.Forms.TextBox();
             this.cbResidualEchoEnable = new ControlExs.QQCheckBox();
+            this.label116 = new System.Windows.Forms.Label();
             this.cbResidualEchoDepth = new System.Windows.Forms.ComboBox();
+            this.label117 = new System.Windows.Forms.Label();
             this.cbResidualEchoDelay = new System.Windows.Forms.ComboBox();
+            this.label118 = new System.Windows.Forms.Label();
             this.tbResidualEcho_dt_threshold = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
             this.tbResidualEcho_st_threshold = new System.Windows.Forms.TextBox();
             this.btnResidualEcho_Weak = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnResidualEcho_Mid = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.btnResidualEcho_Strong = new ControlExs.ControlExs.QQControls.ButtonEx.ButtonEx();
             this.cbRefEcho_Enable = new ControlExs.QQCheckBox();
+            this.label120 = new System.Windows.Forms.Label();
             this.cbRefEcho_Threshold = new System.Windows.Forms.ComboBox();
             this.configureTimer = new System.Windows.Forms.Timer(this.components);
             this.queryTimer = new System.Windows.Forms.Timer(this.components);
@@ -370,7 +488,9 @@ namespace NorviZo.TELVIVAN
             InitializeComponentPart4();
             InitializeComponentPart5();
             InitializeComponentPart6();
+            // 
             // UCConfigure97
+            // 
             this.Controls.Add(this.tabControlPara);
             this.Controls.Add(this.panelButtons);
             this.Name = "UCConfigure97";
@@ -397,69 +517,6 @@ namespace NorviZo.TELVIVAN
             this.tabControlPara.ResumeLayout(false);
             this.ResumeLayout(false);
         }
-
-        /// <summary>
-        /// Names a control, puts it at x, y in its parent with the given size and, when text is
-        /// not null, sets its text.
-        /// </summary>
-        private static void Place(Control control, string name, Control parent, int x, int y, int width, int height, string text = null)
-        {
-            control.Name = name;
-            control.Location = new System.Drawing.Point(x, y);
-            control.Size = new System.Drawing.Size(width, height);
-            if (text != null)
-                control.Text = text;
-            parent.Controls.Add(control);
-        }
-
-        /// <summary>
-        /// A drop-down list drawn by its DrawItem handler (NewDrawItem), filled with the items.
-        /// </summary>
-        private static void PlaceList(ComboBox combo, string name, Control parent, int x, int y, int width, params object[] items)
-        {
-            Place(combo, name, parent, x, y, width, 24);
-            combo.DrawMode = DrawMode.OwnerDrawFixed;
-            combo.DropDownStyle = ComboBoxStyle.DropDownList;
-            combo.Items.AddRange(items);
-        }
-
-        /// <summary>
-        /// A caption that no code reads, filling its table cell.
-        /// </summary>
-        private static Label NewCaption(string text)
-        {
-            Label label = new Label();
-            label.AutoSize = false;
-            label.Text = text;
-            label.Dock = DockStyle.Fill;
-            label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            return label;
-        }
-
-        /// <summary>
-        /// A caption that no code reads, at x, y in its parent.
-        /// </summary>
-        private static void Caption(Control parent, int x, int y, int width, string text)
-        {
-            Label label = new Label();
-            Place(label, "", parent, x, y, width, 20, text);
-        }
-
-        private static readonly object[] ThresholdItems = { "0dBV", "-1dBV", "-2dBV", "-3dBV", "-4dBV", "-5dBV",
-            "-6dBV", "-7dBV", "-8dBV", "-9dBV", "-10dBV", "-11dBV", "-12dBV", "-13dBV", "-14dBV", "-15dBV", "-16dBV",
-            "-17dBV", "-18dBV", "-19dBV", "-20dBV", "-21dBV", "-22dBV", "-23dBV", "-24dBV", "-25dBV", "-26dBV",
-            "-27dBV", "-28dBV", "-29dBV", "-30dBV", "-31dBV", "-32dBV", "-33dBV", "-34dBV", "-35dBV", "-36dBV",
-            "-37dBV", "-38dBV", "-39dBV", "-40dBV", "-41dBV", "-42dBV", "-43dBV", "-44dBV", "-45dBV", "-46dBV",
-            "-47dBV", "-48dBV", "-49dBV", "-50dBV", "-51dBV", "-52dBV", "-53dBV", "-54dBV", "-55dBV", "-56dBV",
-            "-57dBV", "-58dBV", "-59dBV", "-60dBV" };
-        private static readonly object[] DepthItems = { "0dB", "-6dB", "-12dB", "-18dB", "-24dB", "-30dB", "-36dB",
-            "Mute" };
-        private static readonly object[] ShortTimeItems = { "20ms", "40ms", "60ms", "80ms", "100ms", "120ms",
-            "140ms", "160ms", "180ms", "200ms", "220ms", "240ms", "260ms", "280ms", "300ms", "320ms", "340ms",
-            "360ms", "380ms", "400ms", "420ms", "440ms", "460ms", "480ms", "500ms" };
-        private static readonly object[] LongTimeItems = { "100ms", "200ms", "300ms", "400ms", "500ms", "600ms",
-            "700ms", "800ms", "900ms", "1000ms", "1100ms", "1200ms", "1300ms", "1400ms", "1500ms", "1600ms",
-            "1700ms", "1800ms", "1900ms", "2000ms", "2100ms", "2200ms", "2300ms", "2400ms", "2500ms" };
 
         private System.Windows.Forms.TabControl tabControlPara;
         private System.Windows.Forms.Panel panelButtons;
@@ -777,5 +834,125 @@ namespace NorviZo.TELVIVAN
         private System.Windows.Forms.Timer startEchoTestTimer;
         private System.Windows.Forms.Timer stopEchoTestTimer;
         private System.Windows.Forms.Timer StopTcpTimer;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
     }
 }
