@@ -288,6 +288,7 @@ namespace NorviZo.TELVIVAN
             this.btnStopUpgrade.Size = new System.Drawing.Size(82, 30);
             this.btnStopUpgrade.TabIndex = 13;
             this.btnStopUpgrade.Text = "停止";
+            this.btnStopUpgrade.Visible = false;
             this.btnStopUpgrade.Click += new System.EventHandler(this.btnStopUpgrade_Click);
             // 
             // pbUpdate

@@ -79,7 +79,7 @@ namespace NorviZo.TELVIVAN
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(110, 20);
             this.label24.TabIndex = 0;
-            this.label24.Text = "LineOut1";
+            this.label24.Text = "录音";
             // 
             // tbLineOut1
             // 
@@ -964,9 +964,8 @@ namespace NorviZo.TELVIVAN
             // 
             // lbMix26
             // 
-            this.lbMix26.BackColor = System.Drawing.Color.White;
+            this.lbMix26.BackColor = System.Drawing.Color.Gainsboro;
             this.lbMix26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbMix26.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lbMix26.Location = new System.Drawing.Point(500, 80);
             this.lbMix26.Name = "lbMix26";
             this.lbMix26.Size = new System.Drawing.Size(70, 30);

@@ -830,7 +830,7 @@ namespace NorviZo.TELVIVAN
             this.label106.Name = "label106";
             this.label106.Size = new System.Drawing.Size(70, 20);
             this.label106.TabIndex = 0;
-            this.label106.Text = "面积:";
+            this.label106.Text = "房间容积";
             // 
             // tbAptRoomSize
             // 
@@ -846,7 +846,7 @@ namespace NorviZo.TELVIVAN
             this.label107.Name = "label107";
             this.label107.Size = new System.Drawing.Size(30, 20);
             this.label107.TabIndex = 2;
-            this.label107.Text = "m²";
+            this.label107.Text = "m³";
             // 
             // label108
             // 
@@ -941,16 +941,16 @@ namespace NorviZo.TELVIVAN
             // 
             // lbAptPrompt
             // 
-            this.lbAptPrompt.Location = new System.Drawing.Point(300, 73);
+            this.lbAptPrompt.Location = new System.Drawing.Point(300, 65);
             this.lbAptPrompt.Name = "lbAptPrompt";
-            this.lbAptPrompt.Size = new System.Drawing.Size(480, 40);
+            this.lbAptPrompt.Size = new System.Drawing.Size(480, 70);
             this.lbAptPrompt.TabIndex = 14;
             // 
             // lbAptSuggest
             // 
-            this.lbAptSuggest.Location = new System.Drawing.Point(300, 115);
+            this.lbAptSuggest.Location = new System.Drawing.Point(300, 137);
             this.lbAptSuggest.Name = "lbAptSuggest";
-            this.lbAptSuggest.Size = new System.Drawing.Size(480, 40);
+            this.lbAptSuggest.Size = new System.Drawing.Size(480, 20);
             this.lbAptSuggest.TabIndex = 15;
             // 
             // panelAptTest
