@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace NorviZo.TELVIVAN
 {
     /// <summary>
-    /// The acceptance test's detail view: each measured item with its value, score and
-    /// conclusion, then the prompt.
+    /// The acceptance test's detail view: each measured item with its value, its weight in the
+    /// score (the 占比 read from configure.ini) and conclusion, then the prompt.
     /// </summary>
     public class UCAcceptance : UserControl
     {
@@ -18,7 +18,7 @@ namespace NorviZo.TELVIVAN
             lvResult.Dock = DockStyle.Fill;
             lvResult.Columns.Add("项目", 120);
             lvResult.Columns.Add("测量值", 100);
-            lvResult.Columns.Add("得分", 60);
+            lvResult.Columns.Add("占比", 60);
             lvResult.Columns.Add("结论", 400);
             lbPrompt.Dock = DockStyle.Bottom;
             lbPrompt.Height = 60;
