@@ -270,6 +270,7 @@ namespace NorviZo.TELVIVAN
             {
                 // DSP开辟内存失败,升级失败,请重启设备
                 upgradetimer_Lan.Stop();
+                _messageForm.Close();
 
                 if (_upgradeThread_Lan != null)
                 {
@@ -366,6 +367,7 @@ namespace NorviZo.TELVIVAN
 
                     // DSP开辟内存失败,升级失败,请重启设备
                     upgradetimer_Lan.Stop();
+                    _messageForm.Close();
 
                     if (_upgradeThread_Lan != null)
                     {
@@ -395,6 +397,7 @@ namespace NorviZo.TELVIVAN
                 else if (returnstr == "size err")
                 {
                     upgradetimer_Lan.Stop();
+                    _messageForm.Close();
 
                     // In a "size err" reply, bytes 6..9 and 10..13 hold the expected and the
                     // actual received size, both big-endian.
@@ -1001,7 +1004,7 @@ namespace NorviZo.TELVIVAN
             buf = fin.ReadBytes(32);
 
             //文件头 F0 AA
-            if (buf[0] != 0xf0 || buf[1] != 0xaa)
+            if (buf.Length < 32 || buf[0] != 0xf0 || buf[1] != 0xaa)
             {
                 MessageBox.Show("文件头字节错误！");
 
@@ -1028,7 +1031,7 @@ namespace NorviZo.TELVIVAN
             //==================================
             int num = 0;
 
-            int len = 1024;
+            int len = (int)Math.Min(sLen, 1024);
             Byte[] buffnew = new byte[len];
             // Copies the payload in 1024-byte blocks. Block num is read from file offset 1024 *
             // num and placed at 1024 * (num - 1) in buff.

@@ -164,6 +164,7 @@ namespace NorviZo.TELVIVAN
 		if (stmp == "malloc err")
 		{
 		    upgradetimer_Lan.Stop();
+		    _messageForm.Close();
 		    // Abort ends the busy-waiting upgrade thread, so it no longer spins after the failure.
 		    if (_upgradeThread_Lan != null)
 		    {
@@ -242,6 +243,7 @@ namespace NorviZo.TELVIVAN
                 if (stmp == "malloc err")
                 {
                     upgradetimer_Lan.Stop();
+                    _messageForm.Close();
                     if (_upgradeThread_Lan != null)
                     {
                         _upgradeThread_Lan.Abort();
@@ -267,6 +269,7 @@ namespace NorviZo.TELVIVAN
 
                 {
                     upgradetimer_Lan.Stop();
+                    _messageForm.Close();
                     // The expected size is in bytes 6..9 and the size actually received is in
                     // bytes 10..13, both big-endian.
                     int upfilelen = (datas[6] << 24) + (datas[7] << 16) + (datas[8] << 8) + datas[9];
@@ -777,7 +780,7 @@ namespace NorviZo.TELVIVAN
             // The header layout is: 2 marker bytes, the payload length in bytes 2..9
             // (little-endian), the payload CRC in bytes 10..11 (low byte first), and the unit type
             // in byte 12.
-            if (sbuf[0] != 0xf0 || sbuf[1] != 0xaa)       // 检测文件头
+            if (sbuf.Length < 32 || sbuf[0] != 0xf0 || sbuf[1] != 0xaa)       // 检测文件头
             {
                 MessageBox.Show("文件头字节错误！");
                 return false;
@@ -797,7 +800,7 @@ namespace NorviZo.TELVIVAN
             }
             var sbuf1 = new byte[len];
             int num = 0;
-            int num1 = 1024;
+            int num1 = (int)Math.Min(len, 1024);
             var sbuf2 = new byte[num1];
             // Reads the payload in 1024-byte blocks starting at offset 1024, then computes one CRC
             // over the whole payload.

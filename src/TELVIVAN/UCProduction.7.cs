@@ -237,6 +237,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                     return;
                 case "malloc err":
                     upgradetimer_Lan.Stop();
+                    _messageForm.Close();
                     if (_upgradeThread_Lan != null)
                     {
                         _upgradeThread_Lan.Abort();
@@ -316,6 +317,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                     case "malloc err":
                         
                         upgradetimer_Lan.Stop();
+                        _messageForm.Close();
                         if (_upgradeThread_Lan != null)
                         {
                             _upgradeThread_Lan.Abort();
@@ -333,6 +335,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                         break;
                     case "size err":
                         upgradetimer_Lan.Stop();
+                        _messageForm.Close();
                         // sum1 is the size the protocol declared and sum2 is the size actually
                         // received, both big-endian.
                         int sum1 = (datas[6] << 24) + (datas[7] << 16) + (datas[8] << 8) + datas[9];
@@ -879,7 +882,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
             s.Seek(0, SeekOrigin.Begin);
             heads = input.ReadBytes(32);
 
-            if (heads[0] != 240 || heads[1] != 170)
+            if (heads.Length < 32 || heads[0] != 240 || heads[1] != 170)
             {
                 MessageBox.Show("文件头字节错误！");
                 return false;
@@ -901,7 +904,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
             // Reads the whole payload into memory in 1024-byte blocks, starting at offset 1024.
             byte[] _bytes = new byte[lllen];
             int count = 0;
-            int iLen = 1024;
+            int iLen = (int)Math.Min(lllen, 1024);
             byte[] check = new byte[iLen];
             while (true)
             {

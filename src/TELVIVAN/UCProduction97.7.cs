@@ -170,6 +170,7 @@ namespace NorviZo.TELVIVAN
             else if (receiveStr == "malloc err")
             {
                 upgradetimer_Lan.Stop();
+                _messageForm.Close();
                 if (_upgradeThread_Lan != null)
                 {
                     // The sending thread is aborted because it would otherwise spin forever
@@ -250,6 +251,7 @@ namespace NorviZo.TELVIVAN
             else if (receiveStrs == "malloc err")
             {
                 upgradetimer_Lan.Stop();
+                _messageForm.Close();
                 if (_upgradeThread_Lan != null)
                 {
                     _upgradeThread_Lan.Abort();
@@ -274,6 +276,7 @@ namespace NorviZo.TELVIVAN
             else if (receiveStrs == "size err")
             {
                 upgradetimer_Lan.Stop();
+                _messageForm.Close();
                 // For "size err", bytes 6 to 13 hold the expected and received sizes, both
                 // big-endian.
                 int File_length = (datas[6] << 24 | datas[7] << 16 | datas[8] << 8 | datas[9]);
@@ -792,7 +795,7 @@ namespace NorviZo.TELVIVAN
             byte[] tempbt = new byte[32];
             s.Seek(0, SeekOrigin.Begin);
             tempbt = br.ReadBytes(32);
-            if (tempbt[0] != 0xf0 || tempbt[1] != 0xaa)
+            if (tempbt.Length < 32 || tempbt[0] != 0xf0 || tempbt[1] != 0xaa)
             {
                 MessageBox.Show("文件头字节错误！");
                 return false;
@@ -814,7 +817,7 @@ namespace NorviZo.TELVIVAN
 
             byte[] buff = new byte[num];
             int v = 0;
-            int packLen = 1024;
+            int packLen = (int)Math.Min(num, 1024);
             byte[] tempArr = new byte[packLen];
             while (true)
             {

@@ -13,8 +13,8 @@ using Xunit;
 namespace NorviZo.Tests
 {
     /// <summary>
-    /// Firmware upgrade from an .elite file, run from the main form through the panel's file,
-    /// start and stop buttons against the device stand-in.
+    /// Firmware upgrade from an .elite file, run from the main form through the panel's file and
+    /// start buttons against the device stand-in.
     /// </summary>
     public class UpgradeTests
     {
@@ -118,17 +118,26 @@ namespace NorviZo.Tests
         }
 
         [Fact]
-        public void LanUpgrade_SendsTheImage_ThenClosesThePanel()
+        public void LanUpgrade_LargerThanTheFlashFails_ThenAFittingImageIsSent_AndThePanelCloses()
         {
-            string path = Image("lan.elite", 1300);
+            string big = Image("big.elite", 150000), path = Image("lan.elite", 1300);
+            Environment.SetEnvironmentVariable("DEVICESIM_FLASH_BYTES", "100000");
             using (DeviceProcess d = DeviceProcess.Start(5))
             using (LossyLink link = new LossyLink(d.UdpPort))
             using (Dialogs dialogs = new Dialogs())
             {
+                Environment.SetEnvironmentVariable("DEVICESIM_FLASH_BYTES", null);
                 NewMainForm form = MainWindow.Open();
                 try
                 {
                     UCConfigure panel = Connect(form, dialogs, lanAddress: "127.0.0.1:" + link.Port);
+                    MainWindow.PressWithFile(panel, "btnFileName", big);
+                    StartUpgrade(panel);
+
+                    Assert.True(MessageFormShown(panel));
+                    Assert.True(Ui.WaitFor(() => dialogs.Has("协议规定文件大小150000，实际接收100000"), 20000), string.Join("\n", d.Log));
+                    Assert.False(Ui.Field<MessageForm>(panel, "_messageForm").Visible);
+
                     MainWindow.PressWithFile(panel, "btnFileName", path);
                     StartUpgrade(panel);
 
@@ -177,12 +186,15 @@ namespace NorviZo.Tests
         [Fact]
         public void CheckFile_RefusesEachBadFileWithItsMessage_AndSendsNothing()
         {
+            string empty = Path.Combine(Path.GetTempPath(), "norvizo-empty.elite");
+            File.WriteAllBytes(empty, new byte[0]);
             var cases = new[]
             {
                 Tuple.Create(Image("header.elite", 1300, f => f[1] = 0xAB), "文件头字节错误！"),
                 Tuple.Create(Image("size.elite", 1300, f => f[2]++), "文件大小错误!"),
-                Tuple.Create(Image("crc.elite", 1300, f => f[10]++), "校验码错误，文件内容错误!"),
-                Tuple.Create(Image("type.elite", 1300, f => f[12] = 42), "升级文件不匹配，仅支持数字音频主机设备升级！"),
+                Tuple.Create(Image("crc.elite", 500, f => f[10]++), "校验码错误，文件内容错误!"),
+                Tuple.Create(Image("type.elite", 0, f => f[12] = 42), "升级文件不匹配，仅支持数字音频主机设备升级！"),
+                Tuple.Create(empty, "文件头字节错误！"),
                 Tuple.Create((string)null, "升级文件不存在！")
             };
             using (DeviceProcess d = DeviceProcess.Start(5))
