@@ -1104,12 +1104,9 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                 _upgradeThread.Abort();
             }
             _runFlag = false;
-            try
+            if (_messageForm != null)
             {
                 _messageForm.Close();
-            }
-            catch
-            {
             }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";

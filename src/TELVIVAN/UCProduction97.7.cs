@@ -1007,12 +1007,9 @@ namespace NorviZo.TELVIVAN
                 _upgradeThread.Abort();
             }
             _runFlag = false;
-            try
+            if (_messageForm != null)
             {
                 _messageForm.Close();
-            }
-            catch
-            {
             }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";

@@ -6,7 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using NorviZo.DeviceSim;
+using NorviZo.MyFile;
 using NorviZo.TELVIVAN;
 using Xunit;
 
@@ -35,7 +35,7 @@ namespace NorviZo.Tests
             file[0] = 0xF0;
             file[1] = 0xAA;
             BitConverter.GetBytes((long)length).CopyTo(file, 2);
-            BitConverter.GetBytes(Frame.Crc16(file.Skip(1024).ToArray(), length)).CopyTo(file, 10);
+            BitConverter.GetBytes(new CRCCheck().usCRC16(file.Skip(1024).ToArray(), length)).CopyTo(file, 10);
             file[12] = 43;
             if (spoil != null) spoil(file);
             string path = Path.Combine(Path.GetTempPath(), "norvizo-" + name);
