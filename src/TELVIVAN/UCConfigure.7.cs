@@ -398,6 +398,10 @@ namespace NorviZo.TELVIVAN
                 {
                     upgradetimer_Lan.Stop();
                     _messageForm.Close();
+                    if (_file_s != null)
+                    {
+                        _file_s.Close();
+                    }
 
                     // In a "size err" reply, bytes 6..9 and 10..13 hold the expected and the
                     // actual received size, both big-endian.

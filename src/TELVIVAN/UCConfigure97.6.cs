@@ -270,6 +270,10 @@ namespace NorviZo.TELVIVAN
                 {
                     upgradetimer_Lan.Stop();
                     _messageForm.Close();
+                    if (_file_s != null)
+                    {
+                        _file_s.Close();
+                    }
                     // The expected size is in bytes 6..9 and the size actually received is in
                     // bytes 10..13, both big-endian.
                     int upfilelen = (datas[6] << 24) + (datas[7] << 16) + (datas[8] << 8) + datas[9];

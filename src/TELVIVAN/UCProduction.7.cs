@@ -336,6 +336,10 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                     case "size err":
                         upgradetimer_Lan.Stop();
                         _messageForm.Close();
+                        if (_file_s != null)
+                        {
+                            _file_s.Close();
+                        }
                         // sum1 is the size the protocol declared and sum2 is the size actually
                         // received, both big-endian.
                         int sum1 = (datas[6] << 24) + (datas[7] << 16) + (datas[8] << 8) + datas[9];

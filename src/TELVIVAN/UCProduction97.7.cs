@@ -277,6 +277,10 @@ namespace NorviZo.TELVIVAN
             {
                 upgradetimer_Lan.Stop();
                 _messageForm.Close();
+                if (_file_s != null)
+                {
+                    _file_s.Close();
+                }
                 // For "size err", bytes 6 to 13 hold the expected and received sizes, both
                 // big-endian.
                 int File_length = (datas[6] << 24 | datas[7] << 16 | datas[8] << 8 | datas[9]);

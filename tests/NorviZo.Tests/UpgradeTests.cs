@@ -131,12 +131,16 @@ namespace NorviZo.Tests
                 try
                 {
                     UCConfigure panel = Connect(form, dialogs, lanAddress: "127.0.0.1:" + link.Port);
-                    MainWindow.PressWithFile(panel, "btnFileName", big);
-                    StartUpgrade(panel);
+                    // Twice: the failed upgrade lets go of the file.
+                    for (int i = 1; i <= 2; i++)
+                    {
+                        MainWindow.PressWithFile(panel, "btnFileName", big);
+                        StartUpgrade(panel);
 
-                    Assert.True(MessageFormShown(panel));
-                    Assert.True(Ui.WaitFor(() => dialogs.Has("协议规定文件大小150000，实际接收100000"), 20000), string.Join("\n", d.Log));
-                    Assert.False(Ui.Field<MessageForm>(panel, "_messageForm").Visible);
+                        Assert.True(MessageFormShown(panel));
+                        Assert.True(Ui.WaitFor(() => dialogs.Seen.Count(t => t.Contains("协议规定文件大小150000，实际接收100000")) == i, 20000), string.Join("\n", d.Log));
+                        Assert.False(Ui.Field<MessageForm>(panel, "_messageForm").Visible);
+                    }
 
                     MainWindow.PressWithFile(panel, "btnFileName", path);
                     StartUpgrade(panel);
