@@ -1,8 +1,6 @@
 // Stands in for the digital audio host device (type byte 43): its serial port, here one end of a
 // pty pair made by socat (the program opens the other end). It reads a byte stream, cuts it into
-// frames by F0 AA and the length byte [2], answers them, and follows the baud rate the upgrade's
-// baud frame sets (on a pty the rate is only bookkeeping, set with stty all the same).
-using System;
+// frames by F0 AA and the length byte [2] and answers them.
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -19,7 +17,6 @@ namespace NorviZo.DeviceSim
         private readonly string _path;
         private FileStream _in = null;
         private FileStream _out = null;
-        private int _baudRate = 9600;
 
         public SerialLink(Device device, string path)
         {
@@ -29,7 +26,6 @@ namespace NorviZo.DeviceSim
 
         public void Start()
         {
-            Stty("raw -echo " + _baudRate);
             _in = new FileStream(_path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             _out = new FileStream(_path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
             Thread thread = new Thread(Run);
@@ -109,34 +105,6 @@ namespace NorviZo.DeviceSim
                 Frame.LogFrame(link, "->", reply);
                 _out.Write(reply, 0, reply.Length);
                 _out.Flush();
-            }
-            // The device switches speed after its "set BaudRate ok!" has gone out at the old one.
-            int rate = _device.BaudRate;
-            if (rate != _baudRate)
-            {
-                _baudRate = rate;
-                Log.Line(link + ": now at " + rate + " baud");
-                Stty(rate.ToString());
-            }
-        }
-
-        private void Stty(string settings)
-        {
-            try
-            {
-                Process stty = Process.Start(new ProcessStartInfo("stty", "-F " + _path + " " + settings)
-                {
-                    UseShellExecute = false,
-                    RedirectStandardError = true
-                });
-                string error = stty.StandardError.ReadToEnd();
-                stty.WaitForExit();
-                if (stty.ExitCode != 0)
-                    Log.Line("serial " + _path + ": stty " + settings + ": " + error.Trim());
-            }
-            catch (Exception e)
-            {
-                Log.Line("serial " + _path + ": stty " + settings + ": " + e.Message);
             }
         }
     }

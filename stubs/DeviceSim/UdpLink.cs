@@ -1,6 +1,5 @@
 // Stands in for the digital audio host device (type byte 43): its LAN port. Each UDP datagram is
 // one frame; the replies go back to the sender, as the panels' LAN link expects.
-using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
@@ -35,14 +34,6 @@ namespace NorviZo.DeviceSim
             _thread.Start();
         }
 
-        public void Stop()
-        {
-            _stopped = true;
-            _udp.Close();
-        }
-
-        private volatile bool _stopped;
-
         private void Run()
         {
             while (true)
@@ -53,15 +44,10 @@ namespace NorviZo.DeviceSim
                 {
                     frame = _udp.Receive(ref sender);
                 }
-                catch (SocketException) when (!_stopped)
+                catch (SocketException)
                 {
                     // A reply the peer did not take (ICMP port unreachable) shows up here.
                     continue;
-                }
-                catch (Exception)
-                {
-                    // Closed by Stop (under Mono a closed client can also throw a null reference).
-                    return;
                 }
                 string link = "udp " + sender;
                 Frame.LogFrame(link, "<-", frame);
@@ -74,10 +60,6 @@ namespace NorviZo.DeviceSim
                     try
                     {
                         _udp.Send(reply, reply.Length, sender);
-                    }
-                    catch (ObjectDisposedException)
-                    {
-                        return;
                     }
                     catch (SocketException)
                     {
