@@ -1,6 +1,6 @@
 // Stands in for the PC sound card (winmm wrapper): the record device (waveIn). While it runs, each
-// 20 ms block arriving on the card's input (what the output plays, through the cable) goes to the
-// observers in order.
+// 20 ms block arriving on the card's input (what the device's microphones hear in its room) goes to
+// the observers in order.
 using System.Collections.Generic;
 
 namespace NorviZo.AudioDLL

@@ -1,5 +1,5 @@
 // Stands in for the PC sound card (winmm wrapper): the play device (waveOut). What is written is
-// played out in real time, 20 ms per block, on the card's output, which is cabled to its input.
+// played out in real time, 20 ms per block, on the card's output: the device's speakers in its room.
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,10 @@
-// Stands in for the PC sound card (winmm wrapper): the card's clock and the cable from its output
-// to its input. Every 20 ms one block leaves the open player and, while recording runs, the same
-// block reaches the recorder, as a loopback cable on a real card would bring it. Where the player
-// is playing but its writer is late, the clock waits for the block (up to MaxWaitMs) rather than
-// putting a gap of silence into the middle of what is played.
+// Stands in for the PC sound card (winmm wrapper), which is the device's own USB audio: what it
+// plays goes out of the device's speakers into the room, and what it records is what the device's
+// microphones hear. Every 20 ms one block leaves the open player and, while recording runs, the
+// block reaches the recorder after the room: with its decay, over its ambient noise. Where the
+// player is playing but its writer is late, the clock waits for the block (up to MaxWaitMs) rather
+// than putting a gap of silence into the middle of what is played.
+using System;
 using System.Diagnostics;
 using System.Threading;
 
@@ -25,10 +27,25 @@ namespace NorviZo.AudioDLL
         /// </summary>
         public const int MaxWaitMs = 500;
 
+        /// <summary>
+        /// The room the device stands in, as in stubs/DeviceSim/AudioLink.cs (the LAN path): its
+        /// noise in dB full scale and its reverb time in seconds. The decay: y[n] = x[n] + g y[n - D],
+        /// g set so the tail falls 60 dB in Rt60; D = 1051 samples (about 22 ms, a prime).
+        /// </summary>
+        private const float AmbientDb = -60f;
+        private const float Rt60 = 0.3f;
+        private const int SampleRate = 48000;
+        private const int DelaySamples = 1051;
+        private static readonly float DecayGain = (float)Math.Pow(10, -3.0 * DelaySamples / (SampleRate * Rt60));
+        private static readonly float NoiseAmplitude = (float)(32768 * Math.Pow(10, AmbientDb / 20) * Math.Sqrt(3));
+
         private static readonly object _lock = new object();
         private static AudioPlayer _player = null;
         private static AudioCapture _capture = null;
         private static Thread _clockThread = null;
+        private static readonly float[] _delay = new float[DelaySamples];
+        private static int _delayPos = 0;
+        private static readonly Random _noise = new Random(43);
 
         public static void OpenPlayer(AudioPlayer player)
         {
@@ -101,11 +118,12 @@ namespace NorviZo.AudioDLL
                 byte[] block = null;
                 if (late >= 0)
                 {
-                    // With nothing playing the cable carries silence.
+                    // With nothing playing the speakers are silent and the room is heard alone.
                     block = player != null ? player.TakeBlock(BlockLen, late < MaxWaitMs) : new byte[BlockLen];
                 }
                 if (block != null)
                 {
+                    block = ThroughRoom(block);
                     if (capture != null)
                         capture.Deliver(block);
                     count++;
@@ -115,6 +133,26 @@ namespace NorviZo.AudioDLL
                     Thread.Sleep(2);
                 }
             }
+        }
+
+        /// <summary>
+        /// What the microphones hear while the speakers play block: the block with the room's
+        /// decay, plus its noise.
+        /// </summary>
+        private static byte[] ThroughRoom(byte[] block)
+        {
+            byte[] heard = new byte[block.Length];
+            for (int i = 0; i < block.Length / 2; i++)
+            {
+                float y = (short)(block[2 * i] | block[2 * i + 1] << 8) + DecayGain * _delay[_delayPos];
+                _delay[_delayPos] = y;
+                _delayPos = (_delayPos + 1) % DelaySamples;
+                y += (float)(_noise.NextDouble() * 2 - 1) * NoiseAmplitude;
+                short s = (short)Math.Max(-32768, Math.Min(32767, Math.Round(y)));
+                heard[2 * i] = (byte)s;
+                heard[2 * i + 1] = (byte)(s >> 8);
+            }
+            return heard;
         }
     }
 }
