@@ -2,7 +2,8 @@
 // acceptance test and the room its microphones hear. After 0x8E the device connects to the
 // panel's TCPServer and, every 10 ms, sends one 960-byte block (48 kHz 16-bit mono PCM) of what
 // its microphones pick up: the blocks the panel sent it, played into a room with a short decay,
-// over the room's ambient noise. The levels it reports come from those blocks.
+// over the room's ambient noise, and during the voice test a talker. The levels it reports come
+// from those blocks; over serial, where no link runs, from the room run for the test's window.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -18,15 +19,24 @@ namespace NorviZo.DeviceSim
         public const int BlockBytes = 960;
         public const int BlockMs = 10;
         /// <summary>
-        /// The quiet room's noise in dB full scale, and its reverb time in seconds.
+        /// The quiet room's noise in dB full scale, and its reverb time in seconds (the same room
+        /// as the sound card's, stubs/AudioDLL/SoundCard.cs).
         /// </summary>
         public const float AmbientDb = -60f;
         public const float Rt60 = 0.3f;
+        /// <summary>
+        /// The talker of the voice test at the microphones: -60 dB full scale is 57 dB SPL on the
+        /// panels' scale (117 + level - gain, GetNoise), normal speech a little away from a mic.
+        /// </summary>
+        public const float TalkerDb = -60f;
         // The decay: y[n] = x[n] + g y[n - D], g set so the tail falls 60 dB in Rt60; D = 1051
         // samples (about 22 ms, a prime, so that common test tones do not ring).
         private const int DelaySamples = 1051;
         private static readonly float DecayGain = (float)Math.Pow(10, -3.0 * DelaySamples / (SampleRate * Rt60));
         private static readonly float NoiseAmplitude = (float)(32768 * Math.Pow(10, AmbientDb / 20) * Math.Sqrt(3));
+        // The talker's voice: 10 harmonics of 150 Hz falling as 1/k (mean square 0.775), in
+        // syllables of 250 ms, (1 - cos)/2 (mean square 0.375).
+        private static readonly double TalkerAmplitude = 32768 * Math.Pow(10, TalkerDb / 20) / Math.Sqrt(0.775 * 0.375);
 
         private readonly object _lock = new object();
         private TcpClient _client = null;
@@ -41,6 +51,9 @@ namespace NorviZo.DeviceSim
         private readonly double[] _recent = new double[10];
         private int _recentCount = 0;
         private bool _windowOpen = false;
+        private bool _talking = false;
+        private long _talkerPos = 0;
+        private readonly Stopwatch _windowClock = new Stopwatch();
         private double _windowSum = 0;
         private long _windowCount = 0;
 
@@ -100,19 +113,25 @@ namespace NorviZo.DeviceSim
                 return _gotAudio;
         }
 
-        public void OpenWindow()
+        /// <summary>
+        /// Starts measuring what the microphones hear; talker: someone speaks until CloseWindow.
+        /// </summary>
+        public void OpenWindow(bool talker)
         {
             lock (_lock)
             {
                 _windowOpen = true;
+                _talking = talker;
+                _talkerPos = 0;
                 _windowSum = 0;
                 _windowCount = 0;
+                _windowClock.Restart();
             }
         }
 
         /// <summary>
-        /// The level heard since OpenWindow: what the link carried, or the quiet room when no link
-        /// ran. Null when no window was open (a repeated stop command).
+        /// The level heard since OpenWindow: what the link carried, or, when no link ran, the room
+        /// run for the window's length. Null when no window was open (a repeated stop command).
         /// </summary>
         public float? CloseWindow()
         {
@@ -120,9 +139,39 @@ namespace NorviZo.DeviceSim
             {
                 if (!_windowOpen)
                     return null;
+                if (_windowCount == 0)
+                {
+                    for (long n = _windowClock.ElapsedMilliseconds * SampleRate / 1000; n > 0; n--)
+                    {
+                        float y = Room(0);
+                        _windowSum += y * y;
+                        _windowCount++;
+                    }
+                }
                 _windowOpen = false;
+                _talking = false;
                 return _windowCount == 0 ? AmbientDb : ToDb(_windowSum / _windowCount);
             }
+        }
+
+        /// <summary>
+        /// One sample of what the microphones hear while the speakers play x: with the talker
+        /// while one speaks, through the room's decay, over its noise.
+        /// </summary>
+        private float Room(float x)
+        {
+            if (_talking)
+            {
+                double t = (double)_talkerPos++ / SampleRate;
+                double voice = 0;
+                for (int k = 1; k <= 10; k++)
+                    voice += Math.Sin(2 * Math.PI * 150 * k * t) / k;
+                x += (float)(TalkerAmplitude * (1 - Math.Cos(2 * Math.PI * 4 * t)) / 2 * voice);
+            }
+            float y = x + DecayGain * _delay[_delayPos];
+            _delay[_delayPos] = y;
+            _delayPos = (_delayPos + 1) % DelaySamples;
+            return y + (float)(_noise.NextDouble() * 2 - 1) * NoiseAmplitude;
         }
 
         private static float ToDb(double meanSquare)
@@ -245,11 +294,7 @@ namespace NorviZo.DeviceSim
                     double sum = 0;
                     for (int i = 0; i < BlockBytes / 2; i++)
                     {
-                        float x = _input.Count > 0 ? _input.Dequeue() : 0;
-                        float y = x + DecayGain * _delay[_delayPos];
-                        _delay[_delayPos] = y;
-                        _delayPos = (_delayPos + 1) % DelaySamples;
-                        y += (float)(_noise.NextDouble() * 2 - 1) * NoiseAmplitude;
+                        float y = Room(_input.Count > 0 ? _input.Dequeue() : 0);
                         short s = (short)Math.Max(-32768, Math.Min(32767, Math.Round(y)));
                         block[2 * i] = (byte)s;
                         block[2 * i + 1] = (byte)(s >> 8);
