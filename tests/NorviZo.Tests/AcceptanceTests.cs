@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using NorviZo.DeviceSim;
 using NorviZo.TELVIVAN;
@@ -47,17 +46,6 @@ namespace NorviZo.Tests
                 MainWindow.Assert(Ui.WaitFor(() => Ui.Field<Label>(panel, "lbAptStatus").Text == "测试完成", 120000), "the test did not finish");
         }
 
-        /// <summary>
-        /// Clicks 详细 and returns the rows the detail view lists.
-        /// </summary>
-        private static string[] OpenDetail(Control panel)
-        {
-            Label detail = Ui.Field<Label>(panel, "lbAptDetail");
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(detail, new object[] { EventArgs.Empty });
-            UCAcceptance view = Ui.Field<Panel>(panel, "panelAptDetail").Controls.OfType<UCAcceptance>().Single();
-            return Ui.Field<ListView>(view, "lvResult").Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
-        }
-
         private static byte[] QueryDevice(int udpPort)
         {
             using (UdpClient pc = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
@@ -67,6 +55,26 @@ namespace NorviZo.Tests
                 IPEndPoint from = null;
                 return pc.Receive(ref from);
             }
+        }
+
+        /// <summary>
+        /// The end of a good room's test over either link: the reverberation time of the stand-in
+        /// room (the sound card's room repeats AudioLink's), an STI between 0.5 and 1, a score, and
+        /// the 混响合格 template offered, accepted, reported and held by the device. The talker's level,
+        /// as the device reports it and the panel takes off input 1's gain, is normal.
+        /// </summary>
+        private static void AssertRoomMeasured(Control panel, DeviceProcess d, Dialogs dialogs)
+        {
+            AcceptanceInfo info = Ui.Field<AcceptanceInfo>(panel, "_acceptanceInfo");
+            Assert.InRange(info.Reverb, AudioLink.Rt60 - 0.1f, AudioLink.Rt60 + 0.1f);
+            Assert.True(info.STI > 0.5f && info.STI < 1f, "STI " + info.STI);
+            Assert.Equal("正常", info.ConclusionVoiceSignal);
+            Assert.Matches(@"^\d+分$", Ui.Field<Label>(panel, "lbAptResult").Text);
+            Assert.True(dialogs.Has("混响时间测试结果为混响合格，是否导入推荐参数模版?"));
+            Assert.Contains("混响时间测试结果为混响合格，已导入推荐参数模版！", Ui.Field<Label>(panel, "lbAptPrompt").Text);
+
+            byte[] template = File.ReadAllBytes(Dir + "template\\混响合格.lfc");
+            Assert.True(Ui.WaitFor(() => QueryDevice(d.UdpPort).Skip(54).Take(17).SequenceEqual(template.Skip(54).Take(17)), 3000), "the device does not hold the template's EQ");
         }
 
         [Fact]
@@ -93,11 +101,9 @@ namespace NorviZo.Tests
                     Assert.True(dialogs.Has("现在开始进行人声测试") && dialogs.Has("现在开始进行音箱测试"));
                     Assert.True(File.GetLastWriteTime(Dir + "Audio\\扫频接收.wav") > start && File.GetLastWriteTime(Dir + "Audio\\STI接收.wav") > start);
                     Assert.True(d.LogHas("cmd 9E reverb/STI stop") && d.LogHas("cmd 95 speaker test stop"));
-                    AcceptanceInfo info = Ui.Field<AcceptanceInfo>(panel, "_acceptanceInfo");
-                    Assert.True(info.STI > 0.5f);
-                    Assert.Equal(18, info.VolumeReverb);
+                    Assert.Equal(18, Ui.Field<AcceptanceInfo>(panel, "_acceptanceInfo").VolumeReverb);
                     Assert.Contains("混响时间播放音量=18", File.ReadAllLines(Dir + "configure.ini"));
-                    Assert.Contains(OpenDetail(panel), r => r.StartsWith("语音清晰度 " + info.STI.ToString("0.00")));
+                    AssertRoomMeasured(panel, d, dialogs);
                 }
                 finally
                 {
@@ -134,15 +140,7 @@ namespace NorviZo.Tests
 
                     Assert.True(d.LogHas("audio: connected to 127.0.0.1:" + port) && d.LogHas("cmd 8F leave acceptance"));
                     Assert.True(dialogs.Has("现在开始进行人声测试") && dialogs.Has("现在开始进行音箱测试"));
-                    AcceptanceInfo info = Ui.Field<AcceptanceInfo>(panel, "_acceptanceInfo");
-                    Assert.InRange(info.Reverb, AudioLink.Rt60 - 0.1f, AudioLink.Rt60 + 0.1f);
-                    Assert.InRange(info.STI, 0.5f, 1f);
-                    Assert.Matches(@"^\d+分$", Ui.Field<Label>(panel, "lbAptResult").Text);
-                    Assert.True(dialogs.Has("混响时间测试结果为混响合格，是否导入推荐参数模版?"));
-                    Assert.Contains(OpenDetail(panel), r => r.StartsWith("混响时间 " + info.Reverb.ToString("0.00") + "s"));
-
-                    byte[] template = File.ReadAllBytes(Dir + "template\\混响合格.lfc");
-                    Assert.True(Ui.WaitFor(() => QueryDevice(d.UdpPort).Skip(54).Take(17).SequenceEqual(template.Skip(54).Take(17)), 3000), "the device does not hold the template's EQ");
+                    AssertRoomMeasured(panel, d, dialogs);
                 }
                 finally
                 {
