@@ -32,7 +32,7 @@ namespace NorviZo.AudioDLL
         /// noise in dB full scale and its reverb time in seconds. The decay: y[n] = x[n] + g y[n - D],
         /// g set so the tail falls 60 dB in Rt60; D = 1051 samples (about 22 ms, a prime).
         /// </summary>
-        private const float AmbientDb = -60f;
+        private const float AmbientDb = -77f;
         private const float Rt60 = 0.3f;
         private const int SampleRate = 48000;
         private const int DelaySamples = 1051;

@@ -19,10 +19,11 @@ namespace NorviZo.DeviceSim
         public const int BlockBytes = 960;
         public const int BlockMs = 10;
         /// <summary>
-        /// The quiet room's noise in dB full scale, and its reverb time in seconds (the same room
-        /// as the sound card's, stubs/AudioDLL/SoundCard.cs).
+        /// The quiet room's noise in dB full scale at the microphones, 40 dB SPL on the panels'
+        /// scale, and its reverb time in seconds (the same room as the sound card's,
+        /// stubs/AudioDLL/SoundCard.cs).
         /// </summary>
-        public const float AmbientDb = -60f;
+        public const float AmbientDb = -77f;
         public const float Rt60 = 0.3f;
         /// <summary>
         /// The talker of the voice test at the microphones: -60 dB full scale is 57 dB SPL on the

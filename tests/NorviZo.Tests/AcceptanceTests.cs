@@ -61,7 +61,8 @@ namespace NorviZo.Tests
         /// The end of a good room's test over either link: the reverberation time of the stand-in
         /// room (the sound card's room repeats AudioLink's), an STI between 0.5 and 1, a score, and
         /// the 混响合格 template offered, accepted, reported and held by the device. The talker's level,
-        /// as the device reports it and the panel takes off input 1's gain, is normal.
+        /// as the device reports it and the panel takes off input 1's gain, is normal, and the room
+        /// quiet.
         /// </summary>
         private static void AssertRoomMeasured(Control panel, DeviceProcess d, Dialogs dialogs)
         {
@@ -69,6 +70,7 @@ namespace NorviZo.Tests
             Assert.InRange(info.Reverb, AudioLink.Rt60 - 0.1f, AudioLink.Rt60 + 0.1f);
             Assert.True(info.STI > 0.5f && info.STI < 1f, "STI " + info.STI);
             Assert.Equal("正常", info.ConclusionVoiceSignal);
+            Assert.StartsWith("安静", info.ConclusionNoise);
             Assert.Matches(@"^\d+分$", Ui.Field<Label>(panel, "lbAptResult").Text);
             Assert.True(dialogs.Has("混响时间测试结果为混响合格，是否导入推荐参数模版?"));
             Assert.Contains("混响时间测试结果为混响合格，已导入推荐参数模版！", Ui.Field<Label>(panel, "lbAptPrompt").Text);

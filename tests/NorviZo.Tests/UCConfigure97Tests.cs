@@ -23,10 +23,10 @@ namespace NorviZo.Tests
                 Assert.Equal("V2.03", Ui.Field<TextBox>(p, "tbSoftVersion").Text);
                 Assert.Equal("DeviceSim", Ui.Field<TextBox>(p, "tbDeviceID").Text);
                 Assert.Equal("127.0.0.1", Ui.Field<TextBox>(p, "tbDeviceIP").Text);
-                Assert.Equal(-4, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
+                Assert.Equal(13, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
                 Ui.Field<NewTrackBar>(p, "tbInputVolume").Value = 20;
                 MainWindow.Press(p, dialogs, "btnQuery", "查询成功！");
-                Assert.Equal(-4, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
+                Assert.Equal(13, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
             });
         }
 
@@ -38,7 +38,7 @@ namespace NorviZo.Tests
                 Ui.Field<TextBox>(p, "tbDeviceID").Text = "Room101";
                 Ui.Field<NewTrackBar>(p, "tbInputVolume").Value = 6;
                 MainWindow.Press(p, dialogs, "btnConfigure", "参数配置成功！");
-                Assert.True(d.LogHas("configured: ID \"Room101\", IP 127.0.0.1, mic gains 10 0 0 0 0 0 dB"));
+                Assert.True(d.LogHas("configured: ID \"Room101\", IP 127.0.0.1, mic gains 10 17 17 17 17 17 dB"));
                 Assert.StartsWith("Room101 (", Ui.Field<TreeView>(NewMainForm.Instance, "treeDevices").Nodes[0].Text);
             });
         }
@@ -105,7 +105,7 @@ namespace NorviZo.Tests
             {
                 Ui.Field<NewTrackBar>(p, "tbInputVolume").Value = 6;
                 MainWindow.Press(p, dialogs, "btnConfigure", "参数配置成功！");
-                Assert.True(d.LogHas("mic gains 10 0 0 0 0 0 dB"));
+                Assert.True(d.LogHas("mic gains 10 17 17 17 17 17 dB"));
 
                 MainWindow.Press(p, dialogs, "btnRecoverMould", "参数配置成功！");
                 Assert.Contains(dialogs.Seen, s => s.StartsWith("恢复系统参数: "));

@@ -37,11 +37,11 @@ namespace NorviZo.Tests
                     Assert.Equal("DeviceSim", Ui.Field<TextBox>(p, "tbDeviceID").Text);
                     Assert.Equal("127.0.0.1", Ui.Field<TextBox>(p, "tbDeviceIP").Text);
                     Assert.Equal("00-06-00-00-00-01", Ui.Field<TextBox>(p, "tbPhysicalAddress").Text);
-                    Assert.Equal(-4, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
+                    Assert.Equal(13, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
                     Ui.Field<NewTrackBar>(p, "tbInputVolume").Value = 20;
                     MainWindow.Press(p, dialogs, "btnQuery", "查询成功！");
-                    Assert.Equal(-4, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
-                    Assert.Equal("0dB", Ui.Field<Label>(p, "lbInputVolume").Text);
+                    Assert.Equal(13, Ui.Field<NewTrackBar>(p, "tbInputVolume").Value);
+                    Assert.Equal("17dB", Ui.Field<Label>(p, "lbInputVolume").Text);
                 }
             });
         }
@@ -57,7 +57,7 @@ namespace NorviZo.Tests
                 Ui.Field<TextBox>(p, "tbDeviceID").Text = "Room101";
                 Ui.Field<NewTrackBar>(p, "tbInputVolume").Value = 6;
                 MainWindow.Press(p, dialogs, "btnConfigure", "参数配置成功！");
-                Assert.True(d.LogHas("configured: ID \"Room101\", IP 127.0.0.1, mic gains 10 0 0 0 0 0 dB"));
+                Assert.True(d.LogHas("configured: ID \"Room101\", IP 127.0.0.1, mic gains 10 17 17 17 17 17 dB"));
                 Assert.StartsWith("Room101 (", Ui.Field<TreeView>(NewMainForm.Instance, "treeDevices").Nodes[0].Text);
 
                 p = MainWindow.OpenPanel<UCConfigure>(NewMainForm.Instance, d, dialogs, false);
@@ -125,7 +125,7 @@ namespace NorviZo.Tests
             {
                 Ui.Field<NewTrackBar>(p, "tbInputVolume").Value = 6;
                 MainWindow.Press(p, dialogs, "btnConfigure", "参数配置成功！");
-                Assert.True(d.LogHas("mic gains 10 0 0 0 0 0 dB"));
+                Assert.True(d.LogHas("mic gains 10 17 17 17 17 17 dB"));
 
                 dialogs.Answer = "Cancel";
                 MainWindow.Press(p, dialogs, "btnRecoverMould", "恢复系统参数: ");

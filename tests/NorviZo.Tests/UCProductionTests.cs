@@ -148,7 +148,7 @@ namespace NorviZo.Tests
                 MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(panel, "ucSideVolume1") == "-60.0"), "input 1 shows " + MainWindow.Meter(panel, "ucSideVolume1"));
                 Assert.Equal("Input1(主)", MainWindow.Text(panel, "lbside_Mic1"));
                 d.OtherPcConfigures(frame => frame[6] = 18);
-                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(panel, "ucSideVolume1") == "-50.0"), "input 1 shows " + MainWindow.Meter(panel, "ucSideVolume1"));
+                MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(panel, "ucSideVolume1") == "-67.0"), "input 1 shows " + MainWindow.Meter(panel, "ucSideVolume1"));
                 Assert.Equal("-60.0", MainWindow.Meter(panel, "ucSideVolume2"));
             });
         }
