@@ -52,16 +52,6 @@ namespace NorviZo.Tests
             return "upgrade: ok, image " + BitConverter.ToInt64(h, 2) + " bytes, CRC-16 0x" + (h[11] << 8 | h[10]).ToString("X4");
         }
 
-        /// <summary>
-        /// Connects and waits for the panel's first query, which holds its buttons until answered.
-        /// </summary>
-        private static UCConfigure Connect(NewMainForm form, Dialogs dialogs, string lanAddress = null, string serialPort = null)
-        {
-            UCConfigure panel = MainWindow.ConnectPanel<UCConfigure>(form, lanAddress, serialPort);
-            MainWindow.Assert(Ui.WaitFor(() => dialogs.Has("查询成功！")), "first query failed");
-            return panel;
-        }
-
         private static void StartUpgrade(Control panel)
         {
             Ui.Field<Button>(panel, "btnStartUpgrade").PerformClick();
@@ -130,7 +120,8 @@ namespace NorviZo.Tests
                 NewMainForm form = MainWindow.Open();
                 try
                 {
-                    UCConfigure panel = Connect(form, dialogs, lanAddress: "127.0.0.1:" + link.Port);
+                    UCConfigure panel = MainWindow.ConnectPanel<UCConfigure>(form, lanAddress: "127.0.0.1:" + link.Port);
+                    MainWindow.Assert(Ui.WaitFor(() => dialogs.Has("查询成功！")), "first query failed");
                     // Twice: the failed upgrade lets go of the file.
                     for (int i = 1; i <= 2; i++)
                     {
@@ -162,29 +153,19 @@ namespace NorviZo.Tests
         public void SerialUpgrade_SendsTheImageAt115200_ThenReopensThePanelAt9600()
         {
             string path = Image("serial.elite", 1300);
-            using (DeviceProcess d = DeviceProcess.Start(5, serial: true))
-            using (Dialogs dialogs = new Dialogs())
+            MainWindow.WithPanel<UCConfigure>(5, (panel, d, dialogs) =>
             {
-                NewMainForm form = MainWindow.Open();
-                try
-                {
-                    UCConfigure panel = Connect(form, dialogs, serialPort: d.PcPty);
-                    MainWindow.PressWithFile(panel, "btnFileName", path);
-                    StartUpgrade(panel);
+                MainWindow.PressWithFile(panel, "btnFileName", path);
+                StartUpgrade(panel);
 
-                    Assert.True(MessageFormShown(panel));
-                    Assert.Equal(115200, Ui.Field<SerialPort>(NewMainForm._uart, "_port").BaudRate);
-                    Assert.True(Ui.WaitFor(() => form.Update is UCConfigure && form.Update != panel, 30000), string.Join("\n", d.Log));
-                    Assert.True(dialogs.Has("升级成功！"));
-                    Assert.True(Ui.WaitFor(() => dialogs.Seen.Count(s => s.Contains("查询成功！")) == 2));
-                    Assert.Equal(9600, Ui.Field<SerialPort>(NewMainForm._uart, "_port").BaudRate);
-                    Assert.True(d.LogHas(Intact(path)));
-                }
-                finally
-                {
-                    form.Close();
-                }
-            }
+                Assert.True(MessageFormShown(panel));
+                Assert.Equal(115200, Ui.Field<SerialPort>(NewMainForm._uart, "_port").BaudRate);
+                Assert.True(Ui.WaitFor(() => NewMainForm.Instance.Update is UCConfigure && NewMainForm.Instance.Update != panel, 30000), string.Join("\n", d.Log));
+                Assert.True(dialogs.Has("升级成功！"));
+                Assert.True(Ui.WaitFor(() => dialogs.Seen.Count(s => s.Contains("查询成功！")) == 2));
+                Assert.Equal(9600, Ui.Field<SerialPort>(NewMainForm._uart, "_port").BaudRate);
+                Assert.True(d.LogHas(Intact(path)));
+            }, serial: true);
         }
 
         [Fact]
@@ -201,26 +182,16 @@ namespace NorviZo.Tests
                 Tuple.Create(empty, "文件头字节错误！"),
                 Tuple.Create((string)null, "升级文件不存在！")
             };
-            using (DeviceProcess d = DeviceProcess.Start(5))
-            using (Dialogs dialogs = new Dialogs())
+            MainWindow.WithPanel<UCConfigure>(5, (panel, d, dialogs) =>
             {
-                NewMainForm form = MainWindow.Open();
-                try
+                foreach (var c in cases)
                 {
-                    UCConfigure panel = Connect(form, dialogs, lanAddress: "127.0.0.1:" + d.UdpPort);
-                    foreach (var c in cases)
-                    {
-                        MainWindow.PressWithFile(panel, "btnFileName", c.Item1);
-                        StartUpgrade(panel);
-                        Assert.True(Ui.WaitFor(() => dialogs.Has(c.Item2)), c.Item2);
-                    }
-                    Assert.False(d.LogHas("upgrade"));
+                    MainWindow.PressWithFile(panel, "btnFileName", c.Item1);
+                    StartUpgrade(panel);
+                    Assert.True(Ui.WaitFor(() => dialogs.Has(c.Item2)), c.Item2);
                 }
-                finally
-                {
-                    form.Close();
-                }
-            }
+                Assert.False(d.LogHas("upgrade"));
+            });
         }
     }
 }
