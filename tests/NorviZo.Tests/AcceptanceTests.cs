@@ -46,17 +46,6 @@ namespace NorviZo.Tests
                 MainWindow.Assert(Ui.WaitFor(() => Ui.Field<Label>(panel, "lbAptStatus").Text == "测试完成", 120000), "the test did not finish");
         }
 
-        private static byte[] QueryDevice(int udpPort)
-        {
-            using (UdpClient pc = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-            {
-                pc.Client.ReceiveTimeout = 2000;
-                pc.Send(new byte[] { 0xF0, 0xAA, 0x04, 0x01 }, 4, new IPEndPoint(IPAddress.Loopback, udpPort));
-                IPEndPoint from = null;
-                return pc.Receive(ref from);
-            }
-        }
-
         /// <summary>
         /// The end of a good room's test over either link: the reverberation time of the stand-in
         /// room (the sound card's room repeats AudioLink's), an STI between 0.5 and 1, a score, and
@@ -76,7 +65,7 @@ namespace NorviZo.Tests
             Assert.Contains("混响时间测试结果为混响合格，已导入推荐参数模版！", Ui.Field<Label>(panel, "lbAptPrompt").Text);
 
             byte[] template = File.ReadAllBytes(Dir + "template\\混响合格.lfc");
-            Assert.True(Ui.WaitFor(() => QueryDevice(d.UdpPort).Skip(54).Take(17).SequenceEqual(template.Skip(54).Take(17)), 3000), "the device does not hold the template's EQ");
+            Assert.True(Ui.WaitFor(() => d.OtherPcQueries().Skip(54).Take(17).SequenceEqual(template.Skip(54).Take(17)), 3000), "the device does not hold the template's EQ");
         }
 
         [Fact]

@@ -67,17 +67,29 @@ namespace NorviZo.Tests
         /// </summary>
         public void OtherPcConfigures(Action<byte[]> change)
         {
+            byte[] frame = OtherPcQueries();
+            frame[3] = 0x03;
+            change(frame);
+            BitConverter.GetBytes(new CRCCheck().usCRC16(frame, 230)).CopyTo(frame, 230);
+            OtherPcSends(frame);
+        }
+
+        /// <summary>
+        /// Another PC on the LAN asks the device for its parameters (0x01).
+        /// </summary>
+        public byte[] OtherPcQueries()
+        {
+            return OtherPcSends(new byte[] { 0xF0, 0xAA, 0x04, 0x01 });
+        }
+
+        private byte[] OtherPcSends(byte[] frame)
+        {
             using (UdpClient other = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
             {
                 other.Client.ReceiveTimeout = 2000;
                 IPEndPoint device = new IPEndPoint(IPAddress.Loopback, UdpPort);
-                other.Send(new byte[] { 0xF0, 0xAA, 0x04, 0x01 }, 4, device);
-                byte[] frame = other.Receive(ref device);
-                frame[3] = 0x03;
-                change(frame);
-                BitConverter.GetBytes(new CRCCheck().usCRC16(frame, 230)).CopyTo(frame, 230);
                 other.Send(frame, frame.Length, device);
-                other.Receive(ref device);
+                return other.Receive(ref device);
             }
         }
 
