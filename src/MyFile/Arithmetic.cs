@@ -161,7 +161,7 @@ namespace NorviZo.MyFile
             count = (int)fsIn.Length;
 
             // 96000 bytes is the minimum accepted recording, counted including the 44-byte header.
-            if (count < 96000) return 0;
+            if (count < 96000) { fsIn.Close(); fsStd.Close(); return 0; }
 
             // In serial mode, at most 864000 bytes (432000 samples) after the header are used.
             // Other modes use the whole data chunk.
@@ -1270,7 +1270,7 @@ namespace NorviZo.MyFile
             }
             r  = new BinaryReader(fsIn );
             count  = (int)fsIn.Length ;
-            if (count < 96044) return -1;
+            if (count < 96044) { fsIn.Close(); fsStd.Close(); return -1; }
 
             fsIn.Seek(44, System.IO.SeekOrigin.Begin);
             // Drops the 44-byte header and the last 96000 bytes (48000 samples) of the recording.
