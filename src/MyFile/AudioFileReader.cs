@@ -29,11 +29,12 @@ namespace NorviZo.MyFile
 			try
 			{
 				this._sendDatas.Clear();
+				this._listStartNum = 0;
 				if (this._filename == "")
 				{
 					return null;
 				}
-				this._revb_fs = new FileStream(this._filename, FileMode.Open);
+				this._revb_fs = new FileStream(this._filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // Needs the 44-byte header plus at least one 1920-byte block.
                 if (this._revb_fs.Length < (44/*头*/ + _getAllLen))
 				{
