@@ -36,7 +36,7 @@ namespace NorviZo.MyFile
 				{
 					return null;
 				}
-				this._revb_fs = new FileStream(this._filename, FileMode.Open);
+				this._revb_fs = new FileStream(this._filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // A file needs the 44-byte header plus at least one whole block, otherwise it is
                 // rejected.
                 if (this._revb_fs.Length < (44/*头*/+960))
