@@ -88,13 +88,12 @@ namespace NorviZo.MyFile
         private void DeleteFile(String path)
         {
             String[] files = Directory.GetFiles(path, "*.wav");
-            DateTime dt = DateTime.Now;
+            DateTime dt = DateTime.MaxValue;
             String deletefilename = "";
             foreach (String file in files)
             {
                 FileInfo fileInfo = new FileInfo(file);
-                // Picks the file with the earliest creation time; files created in the future are
-                // never chosen.
+                // Picks the file with the earliest creation time.
                 if (dt > fileInfo.CreationTime)
                 {
                     dt = fileInfo.CreationTime;
@@ -123,7 +122,7 @@ namespace NorviZo.MyFile
         {
             if (length != _remoteLen)
                 return;
-            Write(datas, 0, length);
+            Write(datas, pos, length);
         }
 
         /// <summary>
