@@ -217,9 +217,10 @@ namespace NorviZo.MyFile
             base.Stop();
 
             //关闭音频文件
-            if (_audioReader != null)
+            var stopReader = _audioReader;
+            if (stopReader != null)
             {
-                _audioReader.CloseFile();
+                stopReader.CloseFile();
                 _audioReader = null;
             }
            //关闭音频播放
@@ -257,13 +258,14 @@ namespace NorviZo.MyFile
         public void GetAudioDatas()
         {
             byte[] datas = null;
-            if ( _audioReader != null)
+            var reader = _audioReader;
+            if ( reader != null)
             {
 
                 //获取数据
                 if (_loop)
                 {
-                    datas = _audioReader.GetLoopRealDatas();
+                    datas = reader.GetLoopRealDatas();
                     // In loop mode a block of any other length is skipped, and nothing is played
                     // this tick.
                     if (datas.Length != _audioLen)
@@ -271,7 +273,7 @@ namespace NorviZo.MyFile
                 }
                 else
                 {
-                    datas = _audioReader.GetRealDatas();
+                    datas = reader.GetRealDatas();
                     // Null marks the end of the file. The thread ends after this tick, the reader
                     // is closed and one block of silence is played. REVERB, STI and the default
                     // type also tell the test to stop; BOX does not.
@@ -282,7 +284,7 @@ namespace NorviZo.MyFile
                         {
                             if (_audioReader != null)
                             {
-                                _audioReader.CloseFile();
+                                reader.CloseFile();
                                 _audioReader = null;
                             }
                             datas = new byte[_audioLen];
@@ -292,7 +294,7 @@ namespace NorviZo.MyFile
                         {
                             if (_audioReader != null)
                             {
-                                _audioReader.CloseFile();
+                                reader.CloseFile();
                                 _audioReader = null;
                             }
                             datas = new byte[_audioLen];
@@ -302,7 +304,7 @@ namespace NorviZo.MyFile
                         {
                             if (_audioReader != null)
                             {
-                                _audioReader.CloseFile();
+                                reader.CloseFile();
                                 _audioReader = null;
                             }
                             datas = new byte[_audioLen];
@@ -311,7 +313,7 @@ namespace NorviZo.MyFile
                         {
                             if (_audioReader != null)
                             {
-                                _audioReader.CloseFile();
+                                reader.CloseFile();
                                 _audioReader = null;
                             }
                             datas = new byte[_audioLen];
@@ -324,11 +326,12 @@ namespace NorviZo.MyFile
 
                 //播放
                 datas=SetAudioDatas(datas,_audioLen);
-                if (AudioPlayerInstance != null)
+                var player = AudioPlayerInstance;
+                if (player != null)
                 {
                     try
                     {
-                        AudioPlayerInstance.Write(datas, 0, _audioLen);
+                        player.Write(datas, 0, _audioLen);
                     }
                     catch (Exception ex)
                     {
