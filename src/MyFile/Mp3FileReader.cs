@@ -86,6 +86,7 @@ namespace NorviZo.MyFile
             mWaveFile = new FileStream("pcmfile.dat", FileMode.Open);
             // Skips the first 100 blocks: 100 × 3840 = 384000 bytes.
             mWaveFile.Seek(_getAllLen * 100, SeekOrigin.Begin);
+            _dataPosition = _getAllLen * 100;
             mReader = new BinaryReader(mWaveFile);
             return true;
         }
@@ -102,7 +103,8 @@ namespace NorviZo.MyFile
             // Returns null and rewinds the position once less than a full 3840-byte block is left.
             if (_dataPosition + _getAllLen > _dataLength)
             {
-                _dataPosition = 0;
+                _dataPosition = _getAllLen * 100;
+                mReader.BaseStream.Seek(_dataPosition, SeekOrigin.Begin);
                 return null;
             }
             else
