@@ -49,6 +49,9 @@ namespace NorviZo
         /// </summary>
         public void PerformClick()            // Implemented for the IButtonControl interface.
         {
+            Form form = this.FindForm();
+            if (form != null && _DialogResult != DialogResult.None)
+                form.DialogResult = _DialogResult;
             this.OnClick(EventArgs.Empty);
         }
 
@@ -105,8 +108,8 @@ namespace NorviZo
             set
             {
                 _NormalImage_On = value;
-                // Shown at once only when neither hovered nor pressed.
-                if (!_hover && !_down)
+                // Shown at once only when neither hovered nor pressed, and the button is On.
+                if (!_hover && !_down && _checked)
                     Image = value;
             }
         }
@@ -156,7 +159,7 @@ namespace NorviZo
             set
             {
                 _NormalImage_Off = value;
-                if (!_hover && !_down)
+                if (!_hover && !_down && !_checked)
                     Image = value;
             }
         }
@@ -185,8 +188,15 @@ namespace NorviZo
             set
             {
                 _checked = value;
-                // Only repaints; the image is not swapped until the next mouse or enabled-state
-                // event.
+                // When idle the normal image of the new state is shown; otherwise the image follows
+                // the next mouse or enabled-state event.
+                if (!_hover && !_down && Enabled)
+                {
+                    if (_checked)
+                        Image = _NormalImage_On;
+                    else
+                        Image = _NormalImage_Off;
+                }
                 this.Invalidate();
             }
         }
@@ -426,9 +436,8 @@ namespace NorviZo
               
             }
             base.OnMouseUp(e);
-            // Click is raised on every release, wherever the pointer is, and also when called with
-            // null from the keyboard path.
-            base.OnClick(e);//鼠标事件触发
+            // Click for a mouse release is raised by the base control; the keyboard path raises it
+            // through PerformClick.
         }
         /// <summary>
         /// 触发控件可用不可用事件
@@ -463,8 +472,8 @@ namespace NorviZo
             base.OnEnabledChanged(e);
         }
         /// <summary>
-        /// Every key-down and key-up message is handled here and reported as processed, not only
-        /// Space, Enter, Escape and Tab.
+        /// Space and Enter are handled here and reported as processed; other key messages go on to
+        /// the base class.
         /// </summary>
         public override bool PreProcessMessage(ref Message msg)
         {
@@ -475,6 +484,7 @@ namespace NorviZo
                     // Space release ends the press begun at Space down.
                     if ((int)msg.WParam == (int)Keys.Space)//"空格"：32
                     {
+                        _holdingSpace = false;
                         OnMouseUp(null);            //重用函数 
                         PerformClick();
                     }
@@ -485,20 +495,26 @@ namespace NorviZo
                         OnMouseUp(null);             //重用函数 
                     }
                 }
-                return true;
+                if ((int)msg.WParam == (int)Keys.Space)
+                    return true;
+                return base.PreProcessMessage(ref msg);
             }
             else if (msg.Msg == WM_KEYDOWN)//键盘按下
             {
                 // Space down acts as a left press, so Checked flips at once.
                 if ((int)msg.WParam == (int)Keys.Space)
                 {
+                    if (_holdingSpace)
+                        return true;
                     _holdingSpace = true;
                     OnMouseDown(null);                //重用函数 
                 }
                 else if ((int)msg.WParam == (int)Keys.Enter)//"回车":13
                     PerformClick();
 
-                return true;
+                if (((int)msg.WParam == (int)Keys.Space) || ((int)msg.WParam == (int)Keys.Enter))
+                    return true;
+                return base.PreProcessMessage(ref msg);
             }
             else
                 return base.PreProcessMessage(ref msg);

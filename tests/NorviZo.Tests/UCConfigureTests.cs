@@ -185,16 +185,21 @@ namespace NorviZo.Tests
                 Ui.Field<NewTrackBar>(p, "tbLineOut1").Value = 15;
                 MainWindow.Press(p, dialogs, "btnConfigure", "参数配置成功！");
                 OnoffButton sw = Ui.Field<OnoffButton>(p, "btn_LineIn_Out_Switch");
-                MethodInfo down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
-                MethodInfo up = typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic);
-                MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-                down.Invoke(sw, new object[] { m });
-                up.Invoke(sw, new object[] { m });
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                // A left click as the window system delivers it: button down, then up.
+                Action click = () =>
+                {
+                    wndProc.Invoke(sw, new object[] { Message.Create(sw.Handle, 0x201, (IntPtr)1, (IntPtr)0x50005) });
+                    wndProc.Invoke(sw, new object[] { Message.Create(sw.Handle, 0x202, IntPtr.Zero, (IntPtr)0x50005) });
+                };
+                int clicks = 0;
+                sw.Click += (s, e) => clicks++;
+                click();
+                Assert.Equal(1, clicks);
                 Assert.Equal("录播IN", Ui.Field<Label>(p, "lbSwitch1").Text);
                 Assert.False(Ui.Field<UCSideVolume>(p, "ucSideVolume11").Visible);
                 MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(p, "ucSideVolume7") == "-45.0"), "line out 1: " + MainWindow.Meter(p, "ucSideVolume7"));
-                down.Invoke(sw, new object[] { m });
-                up.Invoke(sw, new object[] { m });
+                click();
                 Assert.Equal("USB1-电脑L", Ui.Field<Label>(p, "lbSwitch1").Text);
                 Assert.True(Ui.Field<UCSideVolume>(p, "ucSideVolume11").Visible);
                 MainWindow.Assert(Ui.WaitFor(() => MainWindow.Meter(p, "ucSideVolume7") == "N/A"), "USB1 L: " + MainWindow.Meter(p, "ucSideVolume7"));
