@@ -1604,7 +1604,7 @@ namespace NorviZo.TELVIVAN
                 // Any exception is caught here, including an offset past the end of datas or a
                 // control rejecting a value. The message shows the offset that was being read, and
                 // the block is marked invalid.
-                MessageBox.Show("数据出错：" + index.ToString() + ":" + datas[index].ToString());
+                MessageBox.Show("数据出错：" + index.ToString() + ":" + (index < datas.Length ? datas[index].ToString() : ""));
                 _isCorrect = false;
             }
             // On the unit-type mismatch above, false is returned directly. Otherwise the result is
