@@ -306,7 +306,7 @@ namespace NorviZo.TELVIVAN
             {
                 // The template must be exactly _paraDatasLength bytes long. A file of any other
                 // length applies nothing, but btnConfigure_Click still runs afterwards.
-                System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open);
+                System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 byte[] dp = new byte[_paraDatasLength];
                 if (fs.Length == _paraDatasLength)
                 {
@@ -508,13 +508,13 @@ namespace NorviZo.TELVIVAN
                 scoreSTI = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI90, _acceptanceInfo.RangeSTI67, 90, 67);
                 _acceptanceInfo.ConclusionSTI = "良好(" + scoreSTI.ToString() + ")";
             }
-            else if (_acceptanceInfo.STI < _acceptanceInfo.RangeSTI96)
+            else
             {
                 scoreSTI = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI96, _acceptanceInfo.RangeSTI90, 96, 90);
                 _acceptanceInfo.ConclusionSTI = "优秀(" + scoreSTI.ToString() + ")";
             }
-            // An STI at or above RangeSTI96 matches no branch, so it returns 0 and ConclusionSTI
-            // is not updated.
+            // An STI at or above RangeSTI96 falls in the last band, where the score is clamped
+            // to 100 before scaling.
             return scoreSTI;
         }
 
