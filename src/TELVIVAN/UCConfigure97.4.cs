@@ -288,9 +288,9 @@ namespace NorviZo.TELVIVAN
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 int tempVsrsrion = _devVersion;
-                // The default template path is relative to the working directory and includes the
+                // The default template path is relative to the application directory and includes the
                 // current _devVersion. For example, version 3 resolves to template\默认模式_3.lfc.
-                string fileMould = "template\\默认模式_" + tempVsrsrion.ToString() + ".lfc";
+                string fileMould = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template\\默认模式_" + tempVsrsrion.ToString() + ".lfc");
                 try
                 {
                     FileStream logStream = new FileStream(fileMould, FileMode.Open);
