@@ -453,8 +453,7 @@ namespace NorviZo.TELVIVAN
         {
             int score = 0;
 
-            // Results at or above RangeSTI96 fall through every branch, score 0 and leave
-            // ConclusionSTI unchanged.
+            // Results at or above RangeSTI96 use the top band, whose score is capped at 100%.
             if (_acceptanceInfo.STI < 0)
             {
                 score = 0;
@@ -485,7 +484,7 @@ namespace NorviZo.TELVIVAN
                 score = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI90, _acceptanceInfo.RangeSTI67, 90, 67);
                 _acceptanceInfo.ConclusionSTI = "良好(" + score.ToString() + ")";
             }
-            else if (_acceptanceInfo.STI < _acceptanceInfo.RangeSTI96)
+            else
             {
                 score = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI96, _acceptanceInfo.RangeSTI90, 96, 90);
                 _acceptanceInfo.ConclusionSTI = "优秀(" + score.ToString() + ")";
