@@ -792,7 +792,7 @@ namespace NorviZo.TELVIVAN
                     // Clamp the displayed elapsed time to the configured duration. One second is
                     // 10,000,000 ticks, so TimeNoise = 30 builds a DateTime of 00:00:30 once the
                     // real elapsed time passes 30 s.
-                    DateTime newDate = new DateTime((long)(_acceptanceInfo.TimeNoise * 10000000));
+                    DateTime newDate = new DateTime((long)_acceptanceInfo.TimeNoise * 10000000);
                     lbAptStatus.Text = "环境噪声测试...  " + newDate.ToString("HH:mm:ss");
                 }
                 else
@@ -817,7 +817,7 @@ namespace NorviZo.TELVIVAN
                 TimeSpan ts = DateTime.Now - _m_StartTime;
                 if (ts.TotalSeconds >= _acceptanceInfo.TimeVoice)
                 {
-                    DateTime newDate = new DateTime((long)(_acceptanceInfo.TimeVoice * 10000000));
+                    DateTime newDate = new DateTime((long)_acceptanceInfo.TimeVoice * 10000000);
                     lbAptStatus.Text = "人声测试...  " + newDate.ToString("HH:mm:ss");
                 }
                 else
@@ -840,7 +840,7 @@ namespace NorviZo.TELVIVAN
                     // The speaker stage counts down instead of up. It shows TimeVoice minus the
                     // elapsed time, so with TimeVoice = 20 and 7 s gone it shows 00:00:13. Once
                     // the time has run out, the branch above shows a fixed zero.
-                    DateTime newDate = new DateTime((_acceptanceInfo.TimeVoice * 10000000) - ts.Ticks);
+                    DateTime newDate = new DateTime(((long)_acceptanceInfo.TimeVoice * 10000000) - ts.Ticks);
                     lbAptStatus.Text = "音箱测试...  " + newDate.ToString("HH:mm:ss");
                 }
             }
