@@ -466,7 +466,7 @@ namespace NorviZo.TELVIVAN
 				scoreSTI = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI90, _acceptanceInfo.RangeSTI67, 90, 67);
 				_acceptanceInfo.ConclusionSTI = "良好(" + scoreSTI.ToString() + ")";
 			}
-			else if(_acceptanceInfo.STI < _acceptanceInfo.RangeSTI96)
+			else
 			{
 				scoreSTI = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI96, _acceptanceInfo.RangeSTI90, 96, 90);
 				_acceptanceInfo.ConclusionSTI = "优秀(" + scoreSTI.ToString() + ")";
