@@ -1110,7 +1110,7 @@ namespace NorviZo.TELVIVAN
                 // Any exception inside the try block lands here, such as an index past the end of
                 // datas or a control rejecting a value. The message reports the offset that was
                 // being read when it happened.
-                MessageBox.Show("数据出错：" + pos.ToString() + ":" + datas[pos].ToString());
+                MessageBox.Show("数据出错：" + pos.ToString() + ":" + (pos < datas.Length ? datas[pos].ToString() : ""));
                 this._isCorrect = false;
             }
             // This is false if any field failed its check, so the caller can tell a fully applied
