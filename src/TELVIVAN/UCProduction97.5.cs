@@ -195,7 +195,17 @@ namespace NorviZo.TELVIVAN
                 // Each resend rebuilds the frame from the current controls, so the bytes reflect
                 // any UI state at that moment.
                 byte[] tmpWriteData = BuildParaDatas();
-                // This resend path has no null check; it sends whatever BuildParaDatas returns.
+                // This resend path skips the send when BuildParaDatas returns null, and fills in the
+                // CRC bytes the same way as the first send.
+                if (tmpWriteData == null)
+                {
+                    return;
+                }
+                CRCCheck objCRCcheck = new CRCCheck();
+                ushort CRC = objCRCcheck.usCRC16(tmpWriteData, 230);
+                byte[] dt = BitConverter.GetBytes(CRC);
+                tmpWriteData[230] = dt[0];
+                tmpWriteData[231] = dt[1];
                 NewMainForm.Instance.SendPara(tmpWriteData, _paraDatasLength); // 向串口写配置参数 
             }
         }
