@@ -182,6 +182,7 @@ namespace NorviZo.TELVIVAN
                     _file_s.Close();
                 }
                 MessageBox.Show("DSP开辟内存失败,升级失败,请重启设备");
+                NewMainForm.Instance.isUpgradeing = false;
                 pbUpdate.Value = 0;
                 lbUpdate.Text = "0%";
                 SetTabEnabled(true);
@@ -998,6 +999,11 @@ namespace NorviZo.TELVIVAN
         private void btnStopUpgrade_Click(object sender, EventArgs e)
         {
             upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             SetTabEnabled(true);
             btnStopUpgrade.Enabled = false;
             NewMainForm._uart.SetBaudRate(9600);
