@@ -564,7 +564,7 @@ namespace NorviZo.TELVIVAN
                 post = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI90, _acceptanceInfo.RangeSTI67, 90.0f, 67.0f);
                 _acceptanceInfo.ConclusionSTI = "良好(" + post.ToString() + ")";
             }
-            else if (_acceptanceInfo.STI < _acceptanceInfo.RangeSTI96)
+            else
             {
                 post = GetSITScore(_acceptanceInfo.STI, _acceptanceInfo.RangeSTI96, _acceptanceInfo.RangeSTI90, 96.0f, 90.0f);
                 _acceptanceInfo.ConclusionSTI = "优秀(" + post.ToString() + ")";
