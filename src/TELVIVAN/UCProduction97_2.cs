@@ -628,7 +628,7 @@ namespace NorviZo.TELVIVAN
                     // A tick is 100 ns, so seconds × 10,000,000 gives ticks. For example, 30 s
                     // gives 300,000,000 ticks, shown as "00:00:30". The "HH" format wraps after 24
                     // hours.
-                    DateTime dt = new DateTime((long)(_acceptanceInfo.TimeNoise * 10000000));
+                    DateTime dt = new DateTime((long)_acceptanceInfo.TimeNoise * 10000000);
                     lbAptStatus.Text = "环境噪声测试...  " + dt.ToString("HH:mm:ss");
                 }
                 else
