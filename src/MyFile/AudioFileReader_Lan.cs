@@ -30,6 +30,7 @@ namespace NorviZo.MyFile
 			try
 			{
                 this._sendDatas.Clear();
+				this._listStartNum = 0;
 				// An empty name is treated as success with no blocks loaded, so the getters then
 				// return the two-byte flag.
 				if (this._filename == "")
