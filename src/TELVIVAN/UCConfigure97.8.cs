@@ -305,7 +305,7 @@ namespace NorviZo.TELVIVAN
                 // The template is applied only when its length is exactly _paraDatasLength; any
                 // other size is silently ignored and execution still falls through to
                 // btnConfigure_Click, which then sends whatever the controls already hold.
-                FileStream file = new FileStream(filename, FileMode.Open);
+                FileStream file = new FileStream(filename, FileMode.Open, FileAccess.Read);
                 byte[] _paraDatas = new byte[_paraDatasLength];
                 if (file.Length == _paraDatasLength)
                 {

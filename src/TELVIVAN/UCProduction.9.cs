@@ -288,7 +288,7 @@ namespace NorviZo.TELVIVAN
 			// and btnConfigure_Click is skipped.
 			try
 			{
-				System.IO.FileStream MyFile = new System.IO.FileStream(filename, System.IO.FileMode.Open);
+				System.IO.FileStream MyFile = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 				byte[] MyData = new byte[_paraDatasLength];
 				// Only a file of exactly _paraDatasLength bytes is applied. With any other length,
 				// no control changes, but btnConfigure_Click still runs.

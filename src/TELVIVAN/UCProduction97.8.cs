@@ -382,7 +382,7 @@ namespace NorviZo.TELVIVAN
         {
             try
             {
-                FileStream fileStream = new FileStream(filename, FileMode.Open);
+                FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
                 byte[] recdatas = new byte[_paraDatasLength];
                 // A file whose length differs from _paraDatasLength is skipped silently, and the
                 // configuration is still sent afterwards.
