@@ -308,9 +308,8 @@ namespace NorviZo.TELVIVAN
             {
                 int devFlag = _devVersion;
                 // The file name holds the device version, e.g. version 3 gives
-                // "template\\默认模式_3.lfc". The path is relative, so it resolves against the
-                // process's current directory, not BaseDirectory.
-                string str = "template\\默认模式_" + devFlag.ToString() + ".lfc";
+                // "template\\默认模式_3.lfc" in the application directory.
+                string str = AppDomain.CurrentDomain.BaseDirectory + "template\\默认模式_" + devFlag.ToString() + ".lfc";
 
                 try
                 {

@@ -312,9 +312,9 @@ namespace NorviZo.TELVIVAN
             if (dr == DialogResult.OK)//如果点击“确定”按钮
             {
                 int tmpHardVersion = _devVersion;
-                // The path is relative to the current working directory, and the version number is
-                // part of the file name. For example, version 3 reads "template\默认模式_3.lfc".
-                string path = "template\\默认模式_" + tmpHardVersion + ".lfc";
+                // The path is in the application directory, and the version number is part of the
+                // file name. For example, version 3 reads "template\默认模式_3.lfc".
+                string path = AppDomain.CurrentDomain.BaseDirectory + "template\\默认模式_" + tmpHardVersion + ".lfc";
                 try
                 {
                     FileStream fs = new FileStream(path, FileMode.Open);

@@ -99,6 +99,8 @@ namespace NorviZo.Tests
                 MainWindow.ClickPower(panel);
                 MainWindow.Press(panel, dialogs, "btnConfigure", "参数配置成功！");
 
+                // A file dialog may have moved the working directory; the default template is still found.
+                Environment.CurrentDirectory = Path.GetTempPath();
                 MainWindow.Press(panel, dialogs, "btnRecoverMould", "恢复出厂设置成功");
                 Assert.Equal(Enumerable.Repeat(false, 6), MainWindow.Power(panel));
                 lock (d.Log) Assert.Equal(2, d.Log.Count(l => l.Contains("configured:")));
@@ -131,11 +133,10 @@ namespace NorviZo.Tests
                 Assert.True(dialogs.Has("模板版本不匹配！"));
                 MainWindow.PressWithFile(panel, "btnLoadMould", shortFile);
                 Assert.True(dialogs.Has("模版错误！"));
-                Environment.CurrentDirectory = Path.GetTempPath();
                 MainWindow.Press(panel, dialogs, "btnRecoverMould", "默认模式不存在！");
                 Assert.Equal(Enumerable.Repeat(true, 6), MainWindow.Power(panel));
                 Assert.False(d.LogHas("configure"));
-            });
+            }, version: 104);
             File.Delete(shortFile);
         }
 
