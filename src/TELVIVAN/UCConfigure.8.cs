@@ -927,7 +927,7 @@ namespace NorviZo.TELVIVAN
                 {
                     // A DateTime built from ticks is used only to format a duration as HH:mm:ss.
                     // There are 10,000,000 ticks per second, so TimeNoise = 30 shows 00:00:30.
-                    DateTime x = new DateTime((long)(_acceptanceInfo.TimeNoise * 10000000));
+                    DateTime x = new DateTime((long)_acceptanceInfo.TimeNoise * 10000000);
                     lbAptStatus.Text = "环境噪声测试...  " + x.ToString("HH:mm:ss");
                     
                 }
@@ -952,7 +952,7 @@ namespace NorviZo.TELVIVAN
                 TimeSpan Span = DateTime.Now - _m_StartTime;
                 if (Span.TotalSeconds >= _acceptanceInfo.TimeVoice)
                 {
-                        DateTime x = new DateTime((long)(_acceptanceInfo.TimeVoice * 10000000));
+                        DateTime x = new DateTime((long)_acceptanceInfo.TimeVoice * 10000000);
                         lbAptStatus.Text = "人声测试...  " + x.ToString("HH:mm:ss");                    
                 }
                 else
@@ -973,7 +973,7 @@ namespace NorviZo.TELVIVAN
                 {
                     // The BOX stage counts down instead of up. With TimeVoice = 20 and 5 s elapsed
                     // it shows 00:00:15.
-                    DateTime x = new DateTime(_acceptanceInfo.TimeVoice * 10000000 - Span.Ticks);
+                    DateTime x = new DateTime((long)_acceptanceInfo.TimeVoice * 10000000 - Span.Ticks);
                     lbAptStatus.Text = "音箱测试...  " + x.ToString("HH:mm:ss");
                 }
             }

@@ -652,7 +652,7 @@ namespace NorviZo.TELVIVAN
                 TimeSpan ts = DateTime.Now - _m_StartTime;
                 if (ts.TotalSeconds >= _acceptanceInfo.TimeVoice)
                 {
-                    DateTime dt = new DateTime((long)(_acceptanceInfo.TimeVoice * 10000000));
+                    DateTime dt = new DateTime((long)_acceptanceInfo.TimeVoice * 10000000);
                     lbAptStatus.Text = "人声测试...  " + dt.ToString("HH:mm:ss");
                 }
                 else
@@ -674,7 +674,7 @@ namespace NorviZo.TELVIVAN
                 {
                     // Remaining ticks. For example, TimeVoice = 20 with 5 s elapsed gives
                     // 150,000,000 ticks, shown as "00:00:15".
-                    DateTime dt = new DateTime(_acceptanceInfo.TimeVoice * 10000000 - ts.Ticks);
+                    DateTime dt = new DateTime((long)_acceptanceInfo.TimeVoice * 10000000 - ts.Ticks);
                     lbAptStatus.Text = "音箱测试...  " + dt.ToString("HH:mm:ss");
                 }
             }
