@@ -319,6 +319,7 @@ namespace NorviZo.TELVIVAN
                 }
                 MessageBox.Show("验收测试接收音频超时，请重新测试！");
                 SetTabEnabled(true);
+                AC_SetTabEnabled(true);
                 _acceptanceStatus = AcceptanceStatus.NONE;
             }
 
