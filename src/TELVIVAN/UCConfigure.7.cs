@@ -281,7 +281,7 @@ namespace NorviZo.TELVIVAN
                     _file_s.Close();
                 }
                 MessageBox.Show("DSP开辟内存失败,升级失败,请重启设备");
-
+                NewMainForm.Instance.isUpgradeing = false;
                 pbUpdate.Value = 0;
                 lbUpdate.Text = "0%";
                 SetTabEnabled(true);
