@@ -48,7 +48,8 @@ namespace NorviZo.Tests
 
         /// <summary>
         /// The end of a good room's test over either link: the reverberation time of the stand-in
-        /// room (the sound card's room repeats AudioLink's), an STI between 0.5 and 1, a score, and
+        /// room (the sound card's room repeats AudioLink's), an STI between 0.5 and 1 rated 优秀 (over LAN
+        /// above the 96-point threshold set in configure.ini), a score, and
         /// the 混响合格 template offered, accepted, reported and held by the device. The talker's level,
         /// as the device reports it and the panel takes off input 1's gain, is normal, and the room
         /// quiet.
@@ -58,6 +59,7 @@ namespace NorviZo.Tests
             AcceptanceInfo info = Ui.Field<AcceptanceInfo>(panel, "_acceptanceInfo");
             Assert.InRange(info.Reverb, AudioLink.Rt60 - 0.1f, AudioLink.Rt60 + 0.1f);
             Assert.True(info.STI > 0.5f && info.STI < 1f, "STI " + info.STI);
+            Assert.StartsWith("优秀", info.ConclusionSTI);
             Assert.Equal("正常", info.ConclusionVoiceSignal);
             Assert.StartsWith("安静", info.ConclusionNoise);
             Assert.Matches(@"^\d+分$", Ui.Field<Label>(panel, "lbAptResult").Text);
@@ -119,7 +121,7 @@ namespace NorviZo.Tests
         private static void LanTest<T>(int version) where T : Control
         {
             Environment.CurrentDirectory = Dir;
-            int port = WriteSettings();
+            int port = WriteSettings("96分语音清晰度=0.76");
             using (DeviceProcess d = DeviceProcess.Start(version, tcpPort: port))
             using (Dialogs dialogs = new Dialogs())
             {
