@@ -1,5 +1,5 @@
 // Stands in for the digital audio host device (type byte 43): its firmware upgrade receiver, as
-// the panels drive it (UCConfigure.7.cs). Upgrade frames carry their CRC high byte first.
+// the panels drive it (UCConfigure.Upgrade.cs). Upgrade frames carry their CRC high byte first.
 // LAN:    F1 start F0 AA 15 F1 len(4, BE) "eliteupdate" CRC -> F0 AA L F1 len(4) text
 //         F3 data  F0 AA FF F3 framelen(2, BE) index(4, BE, from 1) data(<=512) CRC
 //                  -> F0 AA FF F3 L(2, BE) index(4, BE) text ("receive ok"; "index err" carries
