@@ -41,12 +41,12 @@ namespace NorviZo.TELVIVAN
                 // the remainder, so a byte of 10 gives 2.
                 int offset = paraDatas[unitType] / 4;
                 //判断压限器是否开
-                byte c13 = paraDatas[41];
+                byte limitEnable = paraDatas[41];
                 float signalLevel = 0;
                 // With the limiter off, the level comes from paraDatas[6] shifted by -8. Values
                 // 0..7 are also scaled by 1.5, so 0 gives -12 and 7 gives -1.5. Values of 8 or
                 // more are used unscaled, so 8 gives 0 and 20 gives 12.
-                if (c13 == 0)
+                if (limitEnable == 0)
                 {
                     //取第7个byte，
                     if (paraDatas[6] >= 0 && paraDatas[6] <= 7)
@@ -61,16 +61,16 @@ namespace NorviZo.TELVIVAN
                 }
                 // The measured float is read from bytes 7..10 of the reply, so datas must hold at
                 // least 11 bytes or BitConverter throws.
-                float REC709 = GetNoise(BitConverter.ToSingle(datas, 7), signalLevel);
+                float boxSignal = GetNoise(BitConverter.ToSingle(datas, 7), signalLevel);
                 // Rounds to one decimal with halves away from zero, so 12.25 gives 12.3 and -12.25
                 // gives -12.3.
-                _acceptanceInfo.BoxSignal = (float)Math.Round(REC709, 1, MidpointRounding.AwayFromZero);
+                _acceptanceInfo.BoxSignal = (float)Math.Round(boxSignal, 1, MidpointRounding.AwayFromZero);
                 try
                 {
                     // SNR is the speaker signal minus the stored ambient-noise average. The noise
                     // test must have run first so NoiseAverage holds a measured value. The catch
                     // shows a prompt asking for the noise test to be run first.
-                    float snr = (REC709 - _acceptanceInfo.NoiseAverage);
+                    float snr = (boxSignal - _acceptanceInfo.NoiseAverage);
                     _acceptanceInfo.BoxSNR = (float)Math.Round(snr, 1, MidpointRounding.AwayFromZero);
                 }
                 catch { MessageBox.Show("请先通过 环境噪声测试 获取有效数据！"); }
@@ -94,9 +94,9 @@ namespace NorviZo.TELVIVAN
                 }
                 int offset = paraDatas[unitType] / 4;
                 //判断压限器是否开
-                byte c13 = paraDatas[41];
+                byte limitEnable = paraDatas[41];
                 float signalLevel = 0;
-                if (c13 == 0)
+                if (limitEnable == 0)
                 {
                     //取第7个byte，
                     if (paraDatas[6] >= 0 && paraDatas[6] <= 7)
@@ -109,11 +109,11 @@ namespace NorviZo.TELVIVAN
                 {
                     signalLevel = offset;
                 }
-                float REC709 = GetNoise(BitConverter.ToSingle(datas, 7), signalLevel);
-                _acceptanceInfo.BoxSignal = (float)Math.Round(REC709, 1, MidpointRounding.AwayFromZero);
+                float boxSignal = GetNoise(BitConverter.ToSingle(datas, 7), signalLevel);
+                _acceptanceInfo.BoxSignal = (float)Math.Round(boxSignal, 1, MidpointRounding.AwayFromZero);
                 try
                 {
-                    float snr = (REC709 - _acceptanceInfo.NoiseAverage);
+                    float snr = (boxSignal - _acceptanceInfo.NoiseAverage);
                     _acceptanceInfo.BoxSNR = (float)Math.Round(snr, 1, MidpointRounding.AwayFromZero);
                 }
                 catch { MessageBox.Show("请先通过 环境噪声测试 获取有效数据！"); }

@@ -287,10 +287,10 @@ namespace NorviZo.TELVIVAN
             result = MessageBox.Show("是否要恢复系统参数?", "恢复系统参数", buttons);
             if (result == System.Windows.Forms.DialogResult.OK)
             {
-                int tempVsrsrion = _devVersion;
+                int tempVersion = _devVersion;
                 // The default template path is relative to the application directory and includes the
                 // current _devVersion. For example, version 3 resolves to template\默认模式_3.lfc.
-                string fileMould = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template\\默认模式_" + tempVsrsrion.ToString() + ".lfc");
+                string fileMould = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template\\默认模式_" + tempVersion.ToString() + ".lfc");
                 try
                 {
                     FileStream logStream = new FileStream(fileMould, FileMode.Open);

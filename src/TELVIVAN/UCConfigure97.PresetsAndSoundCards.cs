@@ -39,30 +39,30 @@ namespace NorviZo.TELVIVAN
                 // unitType divided by 4 (integer division) is used. Otherwise it is derived from
                 // paraDatas[6]: (p - 8), scaled by 1.5 for p in 0..7. For example, p = 2 gives -9
                 // and p = 10 gives 2.
-                int temp_depth = paraDatas[unitType] / 4;
-                byte temp_prox = paraDatas[41];
-                float temp = 0;
-                if (temp_prox != 0)
+                int unitBase = paraDatas[unitType] / 4;
+                byte limitEnable = paraDatas[41];
+                float outputVol = 0;
+                if (limitEnable != 0)
                 {
-                    temp = temp_depth;
+                    outputVol = unitBase;
                 }
                 else
                 {
                     if ((paraDatas[6] >= 0) && (paraDatas[6] <= 7))
-                        temp = (paraDatas[6] - 12 + 4) * 1.5f;
+                        outputVol = (paraDatas[6] - 12 + 4) * 1.5f;
                     else
-                        temp = paraDatas[6] - 12 + 4;
+                        outputVol = paraDatas[6] - 12 + 4;
                 }
                 // The measured level is a float read from the 4 bytes at offset 7 of the reply, in
                 // machine byte order.
-                float temp_signal = GetNoise(BitConverter.ToSingle(datas, 7), temp);
+                float boxSignal = GetNoise(BitConverter.ToSingle(datas, 7), outputVol);
 
-                _acceptanceInfo.BoxSignal = (float)Math.Round(temp_signal, 1, MidpointRounding.AwayFromZero);
+                _acceptanceInfo.BoxSignal = (float)Math.Round(boxSignal, 1, MidpointRounding.AwayFromZero);
                 // The catch only reports a missing noise baseline if the subtraction throws. The
                 // SNR is box signal minus the average from the ambient-noise step.
                 try
                 {
-                    float _box = temp_signal - _acceptanceInfo.NoiseAverage;
+                    float _box = boxSignal - _acceptanceInfo.NoiseAverage;
                     _acceptanceInfo.BoxSNR = (float)Math.Round(_box, 1, MidpointRounding.AwayFromZero);
                 }
                 catch
@@ -86,26 +86,26 @@ namespace NorviZo.TELVIVAN
                     _cmdtalkback_Lan.Stop();
                     _cmdtalkback_Lan = null;
                 }
-                int temp_depth = paraDatas[unitType] / 4;
-                byte temp_prox = paraDatas[41];
-                float temp = 0;
-                if (temp_prox != 0)
+                int unitBase = paraDatas[unitType] / 4;
+                byte limitEnable = paraDatas[41];
+                float outputVol = 0;
+                if (limitEnable != 0)
                 {
-                    temp = temp_depth;
+                    outputVol = unitBase;
                 }
                 else
                 {
                     if ((paraDatas[6] >= 0) && (paraDatas[6] <= 7))
-                        temp = (paraDatas[6] - 12 + 4) * 1.5f;
+                        outputVol = (paraDatas[6] - 12 + 4) * 1.5f;
                     else
-                        temp = paraDatas[6] - 12 + 4;
+                        outputVol = paraDatas[6] - 12 + 4;
                 }
-                float temp_signal = GetNoise(BitConverter.ToSingle(datas, 7), temp);
+                float boxSignal = GetNoise(BitConverter.ToSingle(datas, 7), outputVol);
 
-                _acceptanceInfo.BoxSignal = (float)Math.Round(temp_signal, 1, MidpointRounding.AwayFromZero);
+                _acceptanceInfo.BoxSignal = (float)Math.Round(boxSignal, 1, MidpointRounding.AwayFromZero);
                 try
                 {
-                    float _box = temp_signal - _acceptanceInfo.NoiseAverage;
+                    float _box = boxSignal - _acceptanceInfo.NoiseAverage;
                     _acceptanceInfo.BoxSNR = (float)Math.Round(_box, 1, MidpointRounding.AwayFromZero);
                 }
                 catch

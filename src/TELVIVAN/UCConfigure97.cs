@@ -657,39 +657,39 @@ namespace NorviZo.TELVIVAN
 		{
 			// Byte 41 of the saved parameters selects a shared gain for all inputs, taken from
 			// byte 43 in quarter steps, e.g. a stored 20 gives a gain of 5.
-			int num = paraDatas[43] / 4;
-			byte b = paraDatas[41];
-			float[] array = new float[6];
-			float num2 = 0f;
+			int unitBase = paraDatas[unitType] / 4;
+			byte limitEnable = paraDatas[41];
+			float[] levels = new float[6];
+			float gain = 0f;
 			for (int i = 0; i < 6; i++)
 			{
-				array[i] = BitConverter.ToSingle(datas, 4 + 4 * i);
-				if (b != 0)
+				levels[i] = BitConverter.ToSingle(datas, 4 + 4 * i);
+				if (limitEnable != 0)
 				{
-					num2 = (float)num;
+					gain = unitBase;
 				}
 				else
 				{
 					// Per-input gain from bytes 6 to 11. Stored values 0 to 7 map through the same
 					// 1.5 scale the gain labels use, e.g. 3 gives (3 - 12 + 4) * 1.5 = -7.5 dB.
 					// Other values map one to one, e.g. 10 gives 2 dB.
-					num2 = ((paraDatas[i + 6] < 0 || paraDatas[i + 6] > 7) ? ((float)(paraDatas[i + 6] - 12 + 4)) : (((float)(int)paraDatas[i + 6] - 12f + 4f) * 1.5f));
+					gain = (paraDatas[i + 6] < 0 || paraDatas[i + 6] > 7) ? paraDatas[i + 6] - 12 + 4 : (paraDatas[i + 6] - 12 + 4) * 1.5f;
 				}
 				// A zero limit is read as not set yet, so the limits are computed once from the
 				// first sample and kept for the rest of the run.
 				if (_acceptanceInfo.InputMax[i] == 0f)
 				{
-					_acceptanceInfo.InputMax[i] = GetNoise(inputMax, num2);
+					_acceptanceInfo.InputMax[i] = GetNoise(inputMax, gain);
 				}
 				if (_acceptanceInfo.InputMin[i] == 0f)
 				{
-					_acceptanceInfo.InputMin[i] = GetNoise(inputMin, num2);
+					_acceptanceInfo.InputMin[i] = GetNoise(inputMin, gain);
 				}
-				array[i] = GetNoise(array[i], num2);
+				levels[i] = GetNoise(levels[i], gain);
 			}
 			// One six-value sample is added per volume reply while the noise check runs, so the
 			// list grows with the number of replies received.
-			_noiseInput.Add(array);
+			_noiseInput.Add(levels);
 		}
 
 		/// <summary>

@@ -572,12 +572,12 @@ namespace NorviZo.TELVIVAN
                     // The gain correction depends on parameter 41. If it is non-zero, the value is
                     // parameter 43 divided by 4 in integer division (30 gives 7). Otherwise it is
                     // derived from the input volume in parameter 6.
-                    int range = paraDatas[43] / 4;
-                    byte reamye = paraDatas[41];
-                    float amolifier = 0;
-                    if (reamye != 0)
+                    int unitBase = paraDatas[43] / 4;
+                    byte limitEnable = paraDatas[41];
+                    float outputVol = 0;
+                    if (limitEnable != 0)
                     {
-                        amolifier = range;
+                        outputVol = unitBase;
                     }
                     else
                     {
@@ -587,17 +587,17 @@ namespace NorviZo.TELVIVAN
                         {
                             // Low input settings are scaled by 1.5. For example, parameter 6 = 4
                             // gives (4 - 12 + 4) * 1.5 = -6.
-                            amolifier = (paraDatas[6] - 12 + 4) * 1.5f;
+                            outputVol = (paraDatas[6] - 12 + 4) * 1.5f;
                         }
                         else
                         {
                             // At 8 and above there is no scaling; for example, 12 gives 4.
-                            amolifier = paraDatas[6] - 12 + 4;
+                            outputVol = paraDatas[6] - 12 + 4;
                         }
                     }
                     // The measured level is a 4-byte float starting at offset 7 of the reply, so
                     // datas must hold at least 11 bytes.
-                    float noise = GetNoise(BitConverter.ToSingle(datas, 7), amolifier);
+                    float noise = GetNoise(BitConverter.ToSingle(datas, 7), outputVol);
                     _acceptanceInfo.VoiceSignal = (float)Math.Round(noise, 1, MidpointRounding.AwayFromZero);
                     float signal = noise;
                     try
@@ -629,25 +629,25 @@ namespace NorviZo.TELVIVAN
                         _cmdtalkback_Lan.Stop();
                         _cmdtalkback_Lan = null;
                     }
-                    int range = paraDatas[43] / 4;
-                    byte reamye = paraDatas[41];
-                    float amolifier = 0;
-                    if (reamye != 0)
+                    int unitBase = paraDatas[43] / 4;
+                    byte limitEnable = paraDatas[41];
+                    float outputVol = 0;
+                    if (limitEnable != 0)
                     {
-                        amolifier = range;
+                        outputVol = unitBase;
                     }
                     else
                     {
                         if (paraDatas[6] >= 0 && paraDatas[6] <= 7)
                         {
-                            amolifier = (paraDatas[6] - 12 + 4) * 1.5f;
+                            outputVol = (paraDatas[6] - 12 + 4) * 1.5f;
                         }
                         else
                         {
-                            amolifier = paraDatas[6] - 12 + 4;
+                            outputVol = paraDatas[6] - 12 + 4;
                         }
                     }
-                    float noise = GetNoise(BitConverter.ToSingle(datas, 7), amolifier);
+                    float noise = GetNoise(BitConverter.ToSingle(datas, 7), outputVol);
                     _acceptanceInfo.VoiceSignal = (float)Math.Round(noise, 1, MidpointRounding.AwayFromZero);
                     float signal = noise;
                     try
