@@ -247,11 +247,11 @@ namespace NorviZo.TELVIVAN
                 if (NewMainForm.Instance != null)
                 {
                     //根据全局变量读最大值确定输入范围
-                    float[] ftmp = NewMainForm.Instance.ReadVolumeThreshold();
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
                     // Index 0 of the threshold array is taken as the input maximum and index 10 as
                     // the input minimum.
-                    inputMax = ftmp[0];
-                    inputMin = ftmp[10];
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[10];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();
@@ -268,9 +268,9 @@ namespace NorviZo.TELVIVAN
                 if (NewMainForm.Instance != null)
                 {
                     //根据全局变量读最大值确定输入范围
-                    float[] ftmp = NewMainForm.Instance.ReadVolumeThreshold();
-                    inputMax = ftmp[0];
-                    inputMin = ftmp[10];
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[10];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();

@@ -171,9 +171,9 @@ namespace NorviZo.TELVIVAN
                 {
                     // The threshold array must hold at least 11 entries: index 0 becomes the upper
                     // input limit and index 10 the lower one.
-                    float[] array = NewMainForm.Instance.ReadVolumeThreshold();
-                    inputMax = array[0];
-                    inputMin = array[10];
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[10];
                 }
 
                 // The Lan branch only sends command 142 and starts the TCP timer here; the mic,
@@ -194,9 +194,9 @@ namespace NorviZo.TELVIVAN
                 ClearMemory();
                 if (NewMainForm.Instance != null)
                 {
-                    float[] array = NewMainForm.Instance.ReadVolumeThreshold();
-                    inputMax = array[0];
-                    inputMin = array[10];
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[10];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();   

@@ -205,11 +205,11 @@ namespace NorviZo.TELVIVAN
                 ClearMemory();
                 if (NewMainForm.Instance != null)
                 {
-                    float[] floatArray = NewMainForm.Instance.ReadVolumeThreshold();
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
                     // The threshold array must hold at least 11 entries. Index 0 is used as the
                     // input maximum and index 10 as the input minimum.
-                    inputMax = floatArray[0];
-                    inputMin = floatArray[10];
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[10];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();
@@ -225,9 +225,9 @@ namespace NorviZo.TELVIVAN
                 ClearMemory();
                 if (NewMainForm.Instance != null)
                 {
-                    float[] floatArray = NewMainForm.Instance.ReadVolumeThreshold();
-                    inputMax = floatArray[0];
-                    inputMin = floatArray[10];
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[10];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();

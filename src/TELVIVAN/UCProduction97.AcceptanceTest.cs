@@ -145,9 +145,9 @@ namespace NorviZo.TELVIVAN
                 if (NewMainForm.Instance != null)
                 {
                     // Index 0 is the upper input threshold and index 1 the lower one.
-                    float[] f = NewMainForm.Instance.ReadVolumeThreshold();
-                    inputMax = f[0];
-                    inputMin = f[1];
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[1];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();
@@ -166,9 +166,9 @@ namespace NorviZo.TELVIVAN
                 ClearMemory();
                 if (NewMainForm.Instance != null)
                 {
-                    float[] f = NewMainForm.Instance.ReadVolumeThreshold();
-                    inputMax = f[0];
-                    inputMin = f[1];
+                    float[] thresholds = NewMainForm.Instance.ReadVolumeThreshold();
+                    inputMax = thresholds[0];
+                    inputMin = thresholds[1];
                 }
                 QueryVolume();
                 StartQueryVolumeTimer();
