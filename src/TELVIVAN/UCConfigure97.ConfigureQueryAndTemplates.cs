@@ -290,7 +290,7 @@ namespace NorviZo.TELVIVAN
                 int tempVersion = _devVersion;
                 // The default template path is relative to the application directory and includes the
                 // current _devVersion. For example, version 3 resolves to template\默认模式_3.lfc.
-                string fileMould = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template\\默认模式_" + tempVersion.ToString() + ".lfc");
+                string fileMould = AppDomain.CurrentDomain.BaseDirectory + "template\\默认模式_" + tempVersion.ToString() + ".lfc";
                 try
                 {
                     FileStream logStream = new FileStream(fileMould, FileMode.Open);
