@@ -642,6 +642,7 @@ namespace NorviZo.TELVIVAN
               
                 pbUpdate.Value = 0;
                 lbUpdate.Text = "0%";
+                transportflag = false;
             }
             else
             {
@@ -693,6 +694,8 @@ namespace NorviZo.TELVIVAN
             else
             {
               MessageBox.Show("COM口连接失败！");
+                NewMainForm.Instance.isUpgradeing = false;
+                SetTabEnabled(true);
                 btnFileName.Enabled = true;
                 btnStartUpgrade.Enabled = true;
                 pbUpdate.Value = 0;
@@ -763,6 +766,12 @@ namespace NorviZo.TELVIVAN
         /// </summary>
         public void StopUpgradeThread()
         {
+            upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             if (_file_s != null)
             {
                 _file_s.Close();
@@ -1208,17 +1217,23 @@ namespace NorviZo.TELVIVAN
         }
 
         /// <summary>
-        /// Stops only the serial upgrade. The baud rate is put back to 9600 so normal communication
-        /// resumes.
+        /// Stops the upgrade on either link. Over serial the baud rate is put back to 9600 so normal
+        /// communication resumes.
         /// </summary>
         private void btnStopUpgrade_Click(object sender, EventArgs e)
         {
             upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
 
             SetTabEnabled(true);
             btnStopUpgrade.Enabled = false;
 
-            NewMainForm._uart.SetBaudRate(9600);
+            if (NewMainForm._uart != null)
+                NewMainForm._uart.SetBaudRate(9600);
 
             NewMainForm.Instance.isUpgradeing = false;
 
@@ -1232,6 +1247,7 @@ namespace NorviZo.TELVIVAN
             }
             
             _runFlag = false;
+            transportflag = false;
             try { _messageForm.Close(); } catch { }
             pbUpdate.Value = 0;
             lbUpdate.Text = "0%";
@@ -1241,7 +1257,7 @@ namespace NorviZo.TELVIVAN
 
         /// <summary>
         /// Parses one text reply from the serial device. The text ends at the first CR, LF or zero
-        /// byte.
+        /// byte, or with the reply.
         /// </summary>
         public void UpgradeRecv(byte[] datas)
         {
@@ -1254,7 +1270,7 @@ namespace NorviZo.TELVIVAN
             }
 
             int j = 0;           //0x0d 0x0a为换行
-            for (int i = 0; ; i++)
+            for (int i = 0; i < num; i++)
             {
                 if (datas[i] == 13||datas[i] == 0 || datas[i] == 10)
                 {

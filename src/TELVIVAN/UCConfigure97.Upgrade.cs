@@ -460,6 +460,7 @@ namespace NorviZo.TELVIVAN
                 btnStopUpgrade.Enabled = false;
                 pbUpdate.Value = 0;
                 lbUpdate.Text = "0%";
+                transportflag = false;
             }
             else
             {
@@ -506,6 +507,8 @@ namespace NorviZo.TELVIVAN
             else
             {
                 MessageBox.Show("COM口连接失败！");
+                NewMainForm.Instance.isUpgradeing = false;
+                SetTabEnabled(true);
                 btnFileName.Enabled = true;
                 btnStartUpgrade.Enabled = true;
                 pbUpdate.Value = 0;
@@ -573,6 +576,12 @@ namespace NorviZo.TELVIVAN
         }
         public void StopUpgradeThread()
         {
+            upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             if (_file_s != null)
             {
                 _file_s.Close();
@@ -952,9 +961,15 @@ namespace NorviZo.TELVIVAN
         private void btnStopUpgrade_Click(object sender, EventArgs e)
         {
             upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             SetTabEnabled(true);
             btnStopUpgrade.Enabled = false;
-            NewMainForm._uart.SetBaudRate(9600);
+            if (NewMainForm._uart != null)
+                NewMainForm._uart.SetBaudRate(9600);
             NewMainForm.Instance.isUpgradeing = false;
             if (_file_s != null)
             {
@@ -965,6 +980,7 @@ namespace NorviZo.TELVIVAN
                 _upgradeThread.Abort();
             }
             _runFlag = false;
+            transportflag = false;
             if (_messageForm != null)
             {
                 _messageForm.Close();
@@ -981,8 +997,8 @@ namespace NorviZo.TELVIVAN
             }
             //取得指令字符
             int strlen = 0;
-            // The command text ends at the first CR, LF or NUL byte.
-            for (int i = 0; ; i++)
+            // The command text ends at the first CR, LF or NUL byte, or with the reply.
+            for (int i = 0; i < recvlen; i++)
             {
                 if (datas[i] == 0x0d || datas[i] == 0 || datas[i] == 0x0a)
                 {

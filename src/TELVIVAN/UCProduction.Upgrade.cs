@@ -550,6 +550,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                 btnStopUpgrade.Enabled = false;
                 pbUpdate.Value = 0;
                 lbUpdate.Text = "0%";
+                transportflag = false;
             }
             else
             {
@@ -592,6 +593,8 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
             else
             {
                 MessageBox.Show("COM口连接失败！");
+                NewMainForm.Instance.isUpgradeing = false;
+                SetTabEnabled(true);
                 btnFileName.Enabled = true;
                 btnStartUpgrade.Enabled = true;
                 pbUpdate.Value = 0;
@@ -664,6 +667,12 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
         /// </summary>
         public void StopUpgradeThread()
         {
+            upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             if (_file_s != null)
             {
                 _file_s.Close();
@@ -1096,9 +1105,15 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
         private void btnStopUpgrade_Click(object sender, EventArgs e)
         {
             upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             SetTabEnabled(true);
             btnStopUpgrade.Enabled = false;
-            NewMainForm._uart.SetBaudRate(9600);
+            if (NewMainForm._uart != null)
+                NewMainForm._uart.SetBaudRate(9600);
             NewMainForm.Instance.isUpgradeing = false;
             if (_file_s != null)
             {
@@ -1109,6 +1124,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                 _upgradeThread.Abort();
             }
             _runFlag = false;
+            transportflag = false;
             if (_messageForm != null)
             {
                 _messageForm.Close();
@@ -1118,8 +1134,9 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
         }
 
         /// <summary>
-        /// Handles serial text replies. The text ends at the first CR, LF or NUL. Replies of fewer
-        /// than 4 bytes, or with text shorter than 7 characters, are only logged or ignored.
+        /// Handles serial text replies. The text ends at the first CR, LF or NUL, or with the
+        /// reply. Replies of fewer than 4 bytes, or with text shorter than 7 characters, are only
+        /// logged or ignored.
         /// </summary>
         public void UpgradeRecv(byte[] datas)
         {
@@ -1129,9 +1146,7 @@ public partial class UCProduction : UserControl, UpdatePara, IReverbTest
                 return;
             }
             int lenAll = 0;
-            // There is no length bound, so a reply with none of the three end bytes reads past the
-            // array and throws.
-            for (int i = 0; datas[i] != 0xd && datas[i] != 0x0 && datas[i] != 0xa; i++)
+            for (int i = 0; i < len && datas[i] != 0xd && datas[i] != 0x0 && datas[i] != 0xa; i++)
             {
                 lenAll++;
             }

@@ -488,6 +488,7 @@ namespace NorviZo.TELVIVAN
                 btnStopUpgrade.Enabled = false;
                 pbUpdate.Value = 0;
                 lbUpdate.Text = "0%";
+                transportflag = false;
             }
             else
             {
@@ -534,6 +535,8 @@ namespace NorviZo.TELVIVAN
             else
             {
                 MessageBox.Show("COM口连接失败！");
+                NewMainForm.Instance.isUpgradeing = false;
+                SetTabEnabled(true);
                 btnFileName.Enabled = true;
                 btnStartUpgrade.Enabled = true;
                 pbUpdate.Value = 0;
@@ -600,6 +603,12 @@ namespace NorviZo.TELVIVAN
         public void StopUpgradeThread()
         {
             //关闭远程升级
+            upgradeTimer.Stop();
+            upgradetimer_Lan.Stop();
+            if (_upgradeThread_Lan != null)
+            {
+                _upgradeThread_Lan.Abort();
+            }
             if (_file_s != null)
             {
                 _file_s.Close();
@@ -1006,7 +1015,8 @@ namespace NorviZo.TELVIVAN
             }
             SetTabEnabled(true);
             btnStopUpgrade.Enabled = false;
-            NewMainForm._uart.SetBaudRate(9600);
+            if (NewMainForm._uart != null)
+                NewMainForm._uart.SetBaudRate(9600);
             NewMainForm.Instance.isUpgradeing = false;
             if (_file_s != null)
             {
@@ -1017,6 +1027,7 @@ namespace NorviZo.TELVIVAN
                 _upgradeThread.Abort();
             }
             _runFlag = false;
+            transportflag = false;
             if (_messageForm != null)
             {
                 _messageForm.Close();

@@ -64,11 +64,13 @@ namespace NorviZo.Tests
 
         /// <summary>
         /// Passes datagrams between the panel and the device, and loses the device's first reply
-        /// to chunk 2, as a network can.
+        /// to chunk 2, as a network can; while Mute is set it loses every reply to a chunk.
         /// </summary>
         private sealed class LossyLink : IDisposable
         {
             private readonly UdpClient _udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+
+            public volatile bool Mute;
 
             public int Port { get { return ((IPEndPoint)_udp.Client.LocalEndPoint).Port; } }
 
@@ -91,6 +93,8 @@ namespace NorviZo.Tests
                             }
                             else if (!lost && d[3] == 0xF3 && d[9] == 2)
                                 lost = true;
+                            else if (Mute && d[3] == 0xF3)
+                                continue;
                             else
                                 _udp.Send(d, d.Length, panel);
                         }
@@ -108,7 +112,7 @@ namespace NorviZo.Tests
         }
 
         [Fact]
-        public void LanUpgrade_LargerThanTheFlashFails_ThenAFittingImageIsSent_AndThePanelCloses()
+        public void LanUpgrade_FailsOnSizeAndOnTimeout_ThenAFittingImageIsSent_AndThePanelCloses()
         {
             string big = Image("big.elite", 150000), path = Image("lan.elite", 1300);
             Environment.SetEnvironmentVariable("DEVICESIM_FLASH_BYTES", "100000");
@@ -133,7 +137,13 @@ namespace NorviZo.Tests
                         Assert.False(Ui.Field<MessageForm>(panel, "_messageForm").Visible);
                     }
 
+                    // The device falls silent after the start: the timeout lets the next upgrade send.
+                    link.Mute = true;
                     MainWindow.PressWithFile(panel, "btnFileName", path);
+                    StartUpgrade(panel);
+                    Assert.True(Ui.WaitFor(() => dialogs.Has("发送超时,升级失败，请重新升级"), 20000));
+                    link.Mute = false;
+
                     StartUpgrade(panel);
 
                     Assert.True(MessageFormShown(panel));
@@ -146,6 +156,26 @@ namespace NorviZo.Tests
                 {
                     form.Close();
                 }
+            }
+        }
+
+        [Fact]
+        public void LanUpgrade_ClosingTheWindowMidTransfer_EndsTheSendThread()
+        {
+            using (DeviceProcess d = DeviceProcess.Start(5))
+            using (LossyLink link = new LossyLink(d.UdpPort) { Mute = true })
+            using (Dialogs dialogs = new Dialogs())
+            {
+                NewMainForm form = MainWindow.Open();
+                UCConfigure panel = MainWindow.ConnectPanel<UCConfigure>(form, lanAddress: "127.0.0.1:" + link.Port);
+                MainWindow.Assert(Ui.WaitFor(() => dialogs.Has("查询成功！")), "first query failed");
+                MainWindow.PressWithFile(panel, "btnFileName", Image("close.elite", 1300));
+                StartUpgrade(panel);
+                Assert.True(Ui.WaitFor(() => Ui.Field<ProgressBar>(panel, "pbUpdate").Value > 0));
+
+                Thread sender = Ui.Field<Thread>(panel, "_upgradeThread_Lan");
+                form.Close();
+                Assert.True(Ui.WaitFor(() => !sender.IsAlive));
             }
         }
 
